@@ -1,0 +1,42 @@
+using System.Windows.Forms;
+
+using Pelbetor.BackOffice.Net;
+using Pelbetor.BackOffice.Net.Packet;
+
+namespace Pelbetor.BackOffice.API
+{
+  /// <summary>
+  /// Every callback is optional. The Do methods skip a null one, so a handler sets only the parts
+  /// it needs.
+  /// </summary>
+  public class RequestCallbackHandler : IRequestCallbackHandler
+  {
+    public RequestCallbackChainMethod OnSuccess { get; set; }
+    public RequestCallbackChainMethod OnFailtrue { get; set; }
+    public MethodInvoker OnFinally { get; set; }
+
+    public void DoSuccess(IResponse response)
+    {
+      if (OnSuccess != null)
+      {
+        OnSuccess(response);
+      }
+    }
+
+    public void DoFailtrue(IResponse response)
+    {
+      if (OnFailtrue != null)
+      {
+        OnFailtrue(response);
+      }
+    }
+
+    public void DoFinally()
+    {
+      if (OnFinally != null)
+      {
+        OnFinally();
+      }
+    }
+  } 
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Pelbetor.BackOffice.Net
+{
+    public class RequestTimeoutException : Exception
+    {
+        public RequestTimeoutException()
+            : base()
+        { }
+    }
+}
