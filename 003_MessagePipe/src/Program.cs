@@ -43,6 +43,7 @@ namespace MessagePipe
             }));
             t.Start();
             Console.ReadLine();
+            client.Disconnect();
 
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Text;
 using System.IO;
 using System.Runtime.Serialization.Formatters.Binary;
@@ -115,6 +116,15 @@ namespace SelvaRia.Serialization
             {
                 return null;
             }
+        }
+
+        /// <summary>
+        /// Unpacks a List of T made by Pack; U is the message type the caller turns each item into.
+        /// Gives an empty list where nothing unpacks.
+        /// </summary>
+        public static List<T> Unpack<T, U>(byte[] bytes)
+        {
+            return Unpack(bytes) as List<T> ?? new List<T>();
         }
     }
 }

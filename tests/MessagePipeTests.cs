@@ -1,0 +1,150 @@
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using System.Threading.Tasks;
+using MessagePipe;
+using Xunit;
+
+namespace BackOffice.Tests
+{
+    public class MessagePipeTests
+    {
+        internal const string IP = "127.0.0.1";
+
+        internal static int FreePort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+
+        internal static T Within<T>(Func<T> f, int ms = 10000)
+        {
+            var task = Task.Run(f);
+            Assert.True(task.Wait(ms), "timed out");
+            return task.Result;
+        }
+
+        // Starts the server and connects one client; returns the server side of the connection.
+        static MessagePipe.MessagePipe Connect(MessagePipeServer server, MessagePipe.MessagePipe client)
+        {
+            var accepted = new BlockingCollection<MessagePipe.MessagePipe>();
+            server.ClientConnected += (s, e) => accepted.Add(e.Client);
+            Assert.Null(client.Connect());
+            Assert.True(accepted.TryTake(out var serverSide, 10000));
+            return serverSide;
+        }
+
+        [Fact]
+        public void TcpPipesCarryFramesBothWaysSkippingHeartbeats()
+        {
+            int port = FreePort();
+            var server = new MessagePipeServer(IP, port, new TcpMessagePipe(IP, port)) { SendHeartbeatMilliseconds = 50 };
+            var received = new BlockingCollection<byte[]>();
+            int heartbeatsAtServer = 0;
+            server.MessageReceived += (s, e) => { if (e.Message != null) received.Add(e.Message); };
+            server.ClientConnected += (s, e) => e.Client.HeartBeatReceived += (o, a) => Interlocked.Increment(ref heartbeatsAtServer);
+            Assert.Null(server.StartListen());
+
+            var client = new TcpMessagePipe(IP, port) { SendHeartbeatMilliseconds = 50, SendTimeoutMilliseconds = 5000 };
+            var serverSide = Connect(server, client);
+            var disconnected = new CountdownEvent(2);
+            client.Disconnected += (s, e) => disconnected.Signal();
+            serverSide.Disconnected += (s, e) => disconnected.Signal();
+
+            // Larger than one chunk, so it is written piece by piece.
+            var big = Enumerable.Range(0, 100000).Select(i => (byte)i).ToArray();
+            Thread.Sleep(300);
+            client.Send(big);
+            Assert.True(received.TryTake(out var got, 10000));
+            Assert.Equal(big, got);
+            Assert.True(heartbeatsAtServer > 0);
+
+            serverSide.Send(new byte[] { 1, 2, 3 });
+            Assert.Equal(new byte[] { 1, 2, 3 }, Within(() => client.Read()));
+            Assert.Empty(received);
+
+            client.Disconnect("done");
+            Assert.True(disconnected.Wait(10000));
+        }
+
+        [Fact]
+        public void ServerBroadcastsMulticastsAndFindsClientsByKey()
+        {
+            int port = FreePort();
+            var server = new MessagePipeServer(IP, port, new TcpMessagePipe(IP, port));
+            Assert.Null(server.StartListen());
+            var a = new TcpMessagePipe(IP, port);
+            var b = new TcpMessagePipe(IP, port);
+            var atServerA = Connect(server, a);
+            var atServerB = Connect(server, b);
+
+            server.AssignKeyToClient("a", atServerA);
+            Assert.Same(atServerA, server.ClientFromKey("a"));
+            Assert.Null(server.ClientFromKey("b"));
+
+            server.MultiCast(new byte[] { 7 }, c => c == server.ClientFromKey("a"));
+            server.BroadCast(new byte[] { 9 });
+            Assert.Equal(new byte[] { 7 }, Within(() => a.Read()));
+            Assert.Equal(new byte[] { 9 }, Within(() => a.Read()));
+            Assert.Equal(new byte[] { 9 }, Within(() => b.Read()));
+
+            var gone = new ManualResetEventSlim();
+            atServerA.Disconnected += (s, e) => gone.Set();
+            a.Disconnect();
+            Assert.True(gone.Wait(10000));
+            Assert.Null(server.ClientFromKey("a"));
+        }
+
+        [Fact]
+        public void SslPipesCarryFramesBothWays()
+        {
+            int port = FreePort();
+            var server = new MessagePipeServer(IP, port, new TcpSslMessagePipe(IP, port, "TestServer", Data("TestServer.pfx")));
+            var received = new BlockingCollection<byte[]>();
+            server.MessageReceived += (s, e) => { if (e.Message != null) received.Add(e.Message); };
+            Assert.Null(server.StartListen());
+
+            var client = new TcpSslMessagePipe(IP, port, "TestServer", Data("TestServer.cer"));
+            var serverSide = Connect(server, client);
+            client.Send(new byte[] { 4, 5 });
+            Assert.True(received.TryTake(out var got, 10000));
+            Assert.Equal(new byte[] { 4, 5 }, got);
+            serverSide.Send(new byte[] { 6 });
+            Assert.Equal(new byte[] { 6 }, Within(() => client.Read()));
+            client.Disconnect();
+        }
+
+        [Fact]
+        public void DemoShowsConnectionBytesAndDisconnection()
+        {
+            var psi = new ProcessStartInfo("mono", "MessagePipe.exe")
+            {
+                WorkingDirectory = AppDomain.CurrentDomain.BaseDirectory,
+                UseShellExecute = false,
+                RedirectStandardInput = true,
+                RedirectStandardOutput = true,
+            };
+            using (var demo = Process.Start(psi))
+            {
+                Assert.EndsWith("has connected to our server", Within(() => demo.StandardOutput.ReadLine()));
+                Assert.Equal("01-02-03", Within(() => demo.StandardOutput.ReadLine()));
+                demo.StandardInput.WriteLine();
+                Assert.Equal("client disconnected", Within(() => demo.StandardOutput.ReadLine()));
+                Assert.True(demo.WaitForExit(10000));
+            }
+        }
+
+        internal static string Data(string name)
+        {
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", name);
+        }
+    }
+}
