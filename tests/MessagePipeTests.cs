@@ -137,7 +137,10 @@ namespace BackOffice.Tests
                 Assert.EndsWith("has connected to our server", Within(() => demo.StandardOutput.ReadLine()));
                 Assert.Equal("01-02-03", Within(() => demo.StandardOutput.ReadLine()));
                 demo.StandardInput.WriteLine();
-                Assert.Equal("client disconnected", Within(() => demo.StandardOutput.ReadLine()));
+                // Both ends report the disconnection, in either order.
+                var ends = new[] { Within(() => demo.StandardOutput.ReadLine()), Within(() => demo.StandardOutput.ReadLine()) };
+                Assert.Contains("client disconnected", ends);
+                Assert.Contains(ends, line => line.EndsWith("has disconnected"));
                 Assert.True(demo.WaitForExit(10000));
             }
         }

@@ -17,7 +17,7 @@ namespace Pelbetor.BackOffice.Net
             }
 
             //Trade Products
-            if (permissionCode == PermissionCode.TradeProductRead
+            if (permissionCode == PermissionCode.CommoditiesRead
                 || permissionCode == PermissionCode.ContractsRead
                 || permissionCode == PermissionCode.ExchangeRatesRead
                 || permissionCode == PermissionCode.ExchangeRatesWrite)

@@ -1,5 +1,5 @@
 using System;
-using Pelbetor.BackOffice.Net.Packet.Impl.RealtimePacket;
+using static Pelbetor.BackOffice.Net.Packet.Impl.RealtimePacket;
 
 namespace Pelbetor.BackOffice.Net.Packet.Impl
 {

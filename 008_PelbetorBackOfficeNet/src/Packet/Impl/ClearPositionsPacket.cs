@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Pelbetor.BackOffice.Net.Packet.Impl.RealtimePacket;
+using static Pelbetor.BackOffice.Net.Packet.Impl.RealtimePacket;
 
 namespace Pelbetor.BackOffice.Net.Packet.Impl
 {

@@ -5,7 +5,6 @@ using System.Text;
 using Newtonsoft.Json;
 using Lanverel.API.ProtoBufNet;
 using TradingPlatformCommons;
-using SelvaRia.BO;
 using SelvaRia.Serialization;
 
 namespace Pelbetor.BackOffice.Net.Packet.Impl

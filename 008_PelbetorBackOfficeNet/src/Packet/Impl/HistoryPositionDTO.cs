@@ -6,9 +6,7 @@ using TradingPlatformCommons.Data;
 using Newtonsoft.Json;
 using Lanverel.API.ProtoBufNet;
 using TradingPlatformCommons;
-using TradingPlatformCommons.Packets;
 using SelvaRia.Serialization;
-using SelvaRia.BO;
 
 
 

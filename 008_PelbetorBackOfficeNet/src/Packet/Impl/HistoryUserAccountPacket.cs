@@ -4,7 +4,6 @@ using System.Linq;
 using System.Text;
 using Newtonsoft.Json;
 using TradingPlatformCommons;
-using SelvaRia.BO;
 using SelvaRia.Serialization;
 
 namespace Pelbetor.BackOffice.Net.Packet.Impl

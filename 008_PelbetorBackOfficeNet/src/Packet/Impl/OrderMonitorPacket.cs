@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Lanverel.API.ProtoBufNet;
 using TradingPlatformCommons;
 using TradingPlatformCommons.Data;
-using TradingPlatformCommons.Packets;
 
 namespace Pelbetor.BackOffice.Net.Packet.Impl
 {

@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace Lanverel.API.ProtoBufNet
+{
+    [ProtoContract]
+    public class pbOrderInfo : pbMessage
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using Pelbetor.BackOffice.Net.Packet;
+
+namespace Pelbetor.BackOffice.Net {
+    /// <summary>
+    /// Handles the outcome of a request: DoSuccess or DoFailtrue, then DoFinally.
+    /// </summary>
+    public interface IRequestCallbackHandler {
+        void DoSuccess(IResponse response);
+
+        void DoFailtrue(IResponse response);
+
+        void DoFinally();
+    }
+}

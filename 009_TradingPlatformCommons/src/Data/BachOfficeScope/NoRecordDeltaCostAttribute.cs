@@ -1,0 +1,6 @@
+using System;
+
+namespace TradingPlatformCommons.Data.BachOfficeScope {
+    public class NoRecordDeltaCostAttribute : Attribute {
+    }
+}

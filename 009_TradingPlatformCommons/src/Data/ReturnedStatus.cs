@@ -1,0 +1,4 @@
+namespace TradingPlatformCommons.Data {
+    public class ReturnedStatus {
+    }
+}

@@ -1,0 +1,52 @@
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using TradingPlatformCommons;
+using Xunit;
+
+namespace BackOffice.Tests
+{
+    public class CommonsTests
+    {
+        [Fact]
+        public void LogWritesEachWriterItsLevelsDirectOrOnFlush()
+        {
+            var direct = new StringWriter();
+            var buffered = new StringWriter();
+            LanverelUtility.AddLogger(direct, LogLevel.INFO, false, true);
+            LanverelUtility.AddLogger(buffered, LogLevel.WARN, true, false);
+
+            LanverelUtility.Log("debug line", LogLevel.Debug);
+            LanverelUtility.Log("info line", LogLevel.Information);
+            LanverelUtility.Log("fatal line", LogLevel.FATAL);
+            Assert.DoesNotContain("debug line", direct.ToString());
+            Assert.Matches(@"\d\d:\d\d:\d\d\.\d{3} \[\w+\] info line", direct.ToString());
+            Assert.Equal("", buffered.ToString());
+
+            LanverelUtility.FlushLog();
+            Assert.Contains("fatal line", buffered.ToString());
+            Assert.DoesNotContain("info line", buffered.ToString());
+
+            LanverelUtility.Log("timed line", LogLevel.ERROR);
+            LanverelUtility.FlushLogWithInterval(50);
+            var watch = Stopwatch.StartNew();
+            while (!buffered.ToString().Contains("timed line") && watch.ElapsedMilliseconds < 5000)
+            {
+                Thread.Sleep(20);
+            }
+            Assert.Contains("timed line", buffered.ToString());
+        }
+
+        [Fact]
+        public void XmlSettingGivesRootChildTextAndThrowsWhereNone()
+        {
+            var path = Path.GetTempFileName();
+            File.WriteAllText(path, "<Settings><LogLevel>Info</LogLevel><Sessions><Session /></Sessions></Settings>");
+            var setting = new XmlSetting(path);
+            File.Delete(path);
+            Assert.Equal("Info", setting["LogLevel"]);
+            Assert.Throws<KeyNotFoundException>(() => setting["Log_Path"]);
+        }
+    }
+}
