@@ -7,6 +7,42 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Pelbetor.BackOffice.API.Proto {
 
+/// <summary>Holder for reflection information generated from Commodities.proto</summary>
+public static partial class CommoditiesReflection {
+
+  #region Descriptor
+  /// <summary>File descriptor for Commodities.proto</summary>
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
+  private static pbr::FileDescriptor descriptor;
+
+  static CommoditiesReflection() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "ChFDb21tb2RpdGllcy5wcm90bxIcU29mdHl1bS5CYWNrT2ZmaWNlLkFQSS5Q",
+          "cm90bxoRQ29tbW9uVHlwZXMucHJvdG8izQEKCUNvbW1vZGl0eRINCgVBUElJ",
+          "RBgBIAEoCRI2CgdBUElUeXBlGAIgASgOMiUuU29mdHl1bS5CYWNrT2ZmaWNl",
+          "LkFQSS5Qcm90by5BUElUeXBlEhQKDENvbnRyYWN0TmFtZRgDIAEoCRIQCghD",
+          "dXJyZW5jeRgEIAEoCRIUCgxFeGNoYW5nZU5hbWUYBSABKAkSEgoKUG9pbnRW",
+          "YWx1ZRgGIAEoCRIQCghUaWNrU2l6ZRgHIAEoCRIVCg1UaWNrc1BlclBvaW50",
+          "GAggASgFIr4BCgtDb21tb2RpdGllcxJRCgxDb21tb2RpdHlNYXAYASADKAsy",
+          "Oy5Tb2Z0eXVtLkJhY2tPZmZpY2UuQVBJLlByb3RvLkNvbW1vZGl0aWVzLkNv",
+          "bW1vZGl0eU1hcEVudHJ5GlwKEUNvbW1vZGl0eU1hcEVudHJ5EgsKA2tleRgB",
+          "IAEoCRI2CgV2YWx1ZRgCIAEoCzInLlNvZnR5dW0uQmFja09mZmljZS5BUEku",
+          "UHJvdG8uQ29tbW9kaXR5OgI4AUIgqgIdUGVsYmV0b3IuQmFja09mZmljZS5B",
+          "UEkuUHJvdG9iBnByb3RvMw=="));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { global::Pelbetor.BackOffice.API.Proto.CommonTypesReflection.Descriptor, },
+        new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::Pelbetor.BackOffice.API.Proto.Commodity), global::Pelbetor.BackOffice.API.Proto.Commodity.Parser, new[]{ "APIID", "APIType", "ContractName", "Currency", "ExchangeName", "PointValue", "TickSize", "TicksPerPoint" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::Pelbetor.BackOffice.API.Proto.Commodities), global::Pelbetor.BackOffice.API.Proto.Commodities.Parser, new[]{ "CommodityMap" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { null, })
+        }));
+  }
+  #endregion
+
+}
+
 #region Messages
 /// <summary>
 /// One commodity's contract details. A field holding its default (empty string, Pats or 0) is left

@@ -67,12 +67,12 @@ public static class CommonTypesReflection {
 /// <summary>
 /// The numbers are the wire values. Renumbering or reusing one changes the meaning of data that is
 /// already stored or in transit. The zero member is the default and is never written as a field
-/// value.
+/// value. API connect type.
 /// </summary>
 public enum APIType {
   [pbr::OriginalName("PATS")] Pats = 0,
   [pbr::OriginalName("CTP")] Ctp = 1,
-  [pbr::OriginalName("SGX_OTC")] SgxOtc = 2,
+  [pbr::OriginalName("SGXOTC")] Sgxotc = 2,
   [pbr::OriginalName("GL")] Gl = 3,
   [pbr::OriginalName("CQG")] Cqg = 4,
   [pbr::OriginalName("STRATEGY")] Strategy = 5,
@@ -85,6 +85,9 @@ public enum ClientStates {
   [pbr::OriginalName("Closed")] Closed = 2,
 }
 
+/// <summary>
+/// decide the order open or close.
+/// </summary>
 public enum OrderOpenOrClose {
   [pbr::OriginalName("Open")] Open = 0,
   [pbr::OriginalName("Close")] Close = 1,
@@ -104,21 +107,42 @@ public enum OrderSides {
 /// OriginalName is used for JSON text.
 /// </summary>
 public enum OrderStates {
+  /// <summary>
+  ///placed by the client
+  /// </summary>
   [pbr::OriginalName("Submitted")] Submitted = 0,
+  /// <summary>
+  ///placed in MEX
+  /// </summary>
   [pbr::OriginalName("Queued")] Queued = 1,
+  /// <summary>
+  ///placed at execution but not sent to Exchange to work
+  /// </summary>
   [pbr::OriginalName("Sent")] Sent = 2,
+  /// <summary>
+  ///working on Exchange
+  /// </summary>
   [pbr::OriginalName("Working")] Working = 3,
+  /// <summary>
+  ///waiting for Exchange to confirm amendment
+  /// </summary>
   [pbr::OriginalName("AmendPending")] AmendPending = 4,
+  /// <summary>
+  ///waiting for Exchange to confirm cancel
+  /// </summary>
   [pbr::OriginalName("CancelPending")] CancelPending = 5,
   [pbr::OriginalName("Filled")] Filled = 6,
   /// <summary>
   /// The capitalised name is part of the text form, so JSON output and input spell it as shown
   /// here.
   /// </summary>
-  [pbr::OriginalName("CANCELLED")] CANCELLED = 7,
+  [pbr::OriginalName("CANCELLED")] Cancelled = 7,
   [pbr::OriginalName("Rejected")] Rejected = 8,
   [pbr::OriginalName("UnconfirmedFilled")] UnconfirmedFilled = 9,
   [pbr::OriginalName("UnconfirmedPartFilled")] UnconfirmedPartFilled = 10,
+  /// <summary>
+  ///details held on Exchange
+  /// </summary>
   [pbr::OriginalName("HeldOrder")] HeldOrder = 11,
   [pbr::OriginalName("Transferred")] Transferred = 12,
   [pbr::OriginalName("OtherState")] OtherState = 13,
@@ -150,9 +174,9 @@ public enum OrderTypes {
 }
 
 public enum PositionType {
-  [pbr::OriginalName("SPECULATE")] Speculate = 0,
-  [pbr::OriginalName("HEDGE")] Hedge = 1,
-  [pbr::OriginalName("ARBITRAGE")] Arbitrage = 2,
+  [pbr::OriginalName("Speculate")] Speculate = 0,
+  [pbr::OriginalName("Hedge")] Hedge = 1,
+  [pbr::OriginalName("Arbitrage")] Arbitrage = 2,
 }
 
 #endregion

@@ -9,6 +9,7 @@ namespace Pelbetor.BackOffice.API.Proto {
 
   /// <summary>Holder for reflection information generated from HistoryPositions.proto</summary>
   public static partial class HistoryPositionsReflection {
+
     #region Descriptor
     /// <summary>File descriptor for HistoryPositions.proto</summary>
     public static pbr::FileDescriptor Descriptor {
@@ -16,36 +17,54 @@ namespace Pelbetor.BackOffice.API.Proto {
     }
     private static pbr::FileDescriptor descriptor;
 
-    /// <summary>
-    /// Runs once, on first use of this class. The descriptor has no dependencies, which is why the
-    /// array of dependency files is empty.
-    /// </summary>
     static HistoryPositionsReflection() {
       byte[] descriptorData = global::System.Convert.FromBase64String(
           string.Concat(
-            "ChdIaXN0b3J5UG9zaXRpb25zLnByb3RvEhZzb2Z0eXVtLmJhY2tvZmZpY2Uu",
-            "YXBpIuoGCg9IaXN0b3J5UG9zaXRpb24SFAoMQnV5QXZnUHJpY2UYASABKAES",
-            "DAoEQnV5cxgCIAEoBRIRCglDbG9zZWRQTBgDIAEoARISCgpDb21taXNzaW9u",
-            "GAQgASgBEhQKDENvbnRyYWN0RGF0ZRgFIAEoCRIUCgxDb250cmFjdE5hbWUY",
-            "BiABKAkSEAoIQ3VycmVuY3kYByABKAkSFwoPRGVsdGFTdGxVblBMGAggASgB",
-            "EhYKDkRlbHRhVG90YWxQTBgJIAEoARIZChFEZWx0YVRvdGFsU3RsUEwYCiAB",
-            "KAESEQoJRGVsdGFVblBMGAsgASgBEhQKDEV4Y2hhbmdlTmFtZRgMIAEoCRI6",
-            "CghIZWRnZUZsYWcYDSABKA4yKC5zb2Z0eXVtLmJhY2tvZmZpY2UuYXBpLlBv",
-            "c2l0aW9uVHlwZRIKCgJJREIYDiABKAkSEwoLTGFzdFByaWNlGA8gASgJEhYK",
-            "Dkxhc3RTdGxQcmljZRgQIAEoCRISCgpNdG1QcmljZRgRIAEoCRISCghSZWNv",
-            "cmRJRBgSIAEoBhIUCgxSZWNvcmRUaW1lGBMgASgJEhYKDlNlbGxBdmdQcmlj",
-            "ZRgUIAEoARINCgVTZWxscxgVIAEoBRIXCg9TZXR0bGVtZW50UHJpY2UYFiAB",
-            "KAkSDQoFU3RsVW5QTBgXIAEoARIbChNUb3RhbEhpc3RvcmljQ2xvc2VkUEwY",
-            "GCABKAESFQoNVHJhZGVyQWNjb3VudBgZIAEoCRISCgpVbml0QnV5cxgaIAEo",
-            "ARITCgtVbml0U2VsbHMYGyABKAESCwoDVW5QTBgcIAEoARITCgtVc2VkTWFy",
-            "Z2luGB0gASgBQhKqAg9Tb2Z0eXVtLkJhY2tPZmZpY2ViBnByb3RvMw=="));
-      // The property names are matched to the descriptor's fields by position, so their order must
-      // follow the field order of the message. PositionType is registered here as the enum used by
-      // HedgeFlag.
+            "ChZIaXN0b3J5UG9zaXRpb25zLnByb3RvEhxTb2Z0eXVtLkJhY2tPZmZpY2Uu",
+            "QVBJLlByb3RvGhFDb21tb25UeXBlcy5wcm90byL/BAoPSGlzdG9yeVBvc2l0",
+            "aW9uEhMKC0J1eUF2Z1ByaWNlGAEgASgBEgwKBEJ1eXMYAiABKAUSEAoIQ2xv",
+            "c2VkUEwYAyABKAESEgoKQ29tbWlzc2lvbhgEIAEoARIUCgxDb250cmFjdERh",
+            "dGUYBSABKAkSFAoMQ29udHJhY3ROYW1lGAYgASgJEhAKCEN1cnJlbmN5GAcg",
+            "ASgJEhQKDERlbHRhU3RsVW5QTBgIIAEoARIUCgxEZWx0YVRvdGFsUEwYCSAB",
+            "KAESFwoPRGVsdGFUb3RhbFN0bFBMGAogASgBEhEKCURlbHRhVW5QTBgLIAEo",
+            "ARIUCgxFeGNoYW5nZU5hbWUYDCABKAkSPQoJSGVkZ2VGbGFnGA0gASgOMiou",
+            "U29mdHl1bS5CYWNrT2ZmaWNlLkFQSS5Qcm90by5Qb3NpdGlvblR5cGUSCwoD",
+            "SURCGA4gASgJEhEKCUxhc3RQcmljZRgPIAEoCRIUCgxMYXN0U3RsUHJpY2UY",
+            "ECABKAkSEAoITXRtUHJpY2UYESABKAkSEAoIUmVjb3JkSUQYEiABKAQSEgoK",
+            "UmVjb3JkVGltZRgTIAEoCRIUCgxTZWxsQXZnUHJpY2UYFCABKAESDQoFU2Vs",
+            "bHMYFSABKAUSFwoPU2V0dGxlbWVudFByaWNlGBYgASgJEg8KB1N0bFVuUEwY",
+            "FyABKAESHQoVVG90YWxIaXN0b3JpY0Nsb3NlZFBMGBggASgBEhUKDVRyYWRl",
+            "ckFjY291bnQYGSABKAkSEAoIVW5pdEJ1eXMYGiABKAESEQoJVW5pdFNlbGxz",
+            "GBsgASgBEgwKBFVuUEwYHCABKAESEgoKVXNlZE1hcmdpbhgdIAEoASKYBgoV",
+            "SGlzdG9yeVBvc2l0aW9uRGV0YWlsEg0KBUFQSUlEGAEgASgJEjsKCWJ1eU9y",
+            "U2VsbBgCIAEoDjIoLlNvZnR5dW0uQmFja09mZmljZS5BUEkuUHJvdG8uT3Jk",
+            "ZXJTaWRlcxISCgpjbG9zZUFQSUlkGAMgASgJEhAKCGNsb3NlZFBMGAQgASgB",
+            "EhcKD2Nsb3NlRmlsbGVkVGltZRgFIAEoCRITCgtjbG9zZUZpbGxJRBgGIAEo",
+            "CRJCCg5jbG9zZUhlZGdlRmxhZxgHIAEoDjIqLlNvZnR5dW0uQmFja09mZmlj",
+            "ZS5BUEkuUHJvdG8uUG9zaXRpb25UeXBlEg8KB2Nsb3NlSUQYCCABKAMSRgoO",
+            "Y2xvc2VPcGVuQ2xvc2UYCSABKA4yLi5Tb2Z0eXVtLkJhY2tPZmZpY2UuQVBJ",
+            "LlByb3RvLk9yZGVyT3Blbk9yQ2xvc2USEgoKY2xvc2VQcmljZRgKIAEoCRIP",
+            "Cgdjb21tZW50GAsgASgJEhQKDGNvbnRyYWN0RGF0ZRgMIAEoCRIUCgxjb250",
+            "cmFjdE5hbWUYDSABKAkSFAoMZXhjaGFuZ2VOYW1lGA4gASgJEhIKCmZpbGxl",
+            "ZFRpbWUYDyABKAkSDgoGZmlsbElEGBAgASgJEj0KCWhlZGdlRmxhZxgRIAEo",
+            "DjIqLlNvZnR5dW0uQmFja09mZmljZS5BUEkuUHJvdG8uUG9zaXRpb25UeXBl",
+            "EgoKAklEGBIgASgDEgsKA0lEQhgTIAEoCRINCgVpc09sZBgUIAEoBRIMCgRs",
+            "b3RzGBUgASgFEkEKCW9wZW5DbG9zZRgWIAEoDjIuLlNvZnR5dW0uQmFja09m",
+            "ZmljZS5BUEkuUHJvdG8uT3JkZXJPcGVuT3JDbG9zZRINCgVwcmljZRgXIAEo",
+            "CRIQCghyZWNvcmRJRBgYIAEoBBISCgpyZWNvcmRUaW1lGBkgASgJEg8KB3N0",
+            "bFVuUEwYGiABKAESFQoNdHJhZGVyQWNjb3VudBgbIAEoCRIUCgx1bml0UXVh",
+            "bnRpdHkYHCABKAESDAoEdW5QTBgdIAEoASK+AQoQSGlzdG9yeVBvc2l0aW9u",
+            "cxINCgVTdGFydBgBIAEoCRILCgNFbmQYAiABKAkSQAoJUG9zaXRpb25zGAMg",
+            "AygLMi0uU29mdHl1bS5CYWNrT2ZmaWNlLkFQSS5Qcm90by5IaXN0b3J5UG9z",
+            "aXRpb24STAoPUG9zaXRpb25EZXRhaWxzGAQgAygLMjMuU29mdHl1bS5CYWNr",
+            "T2ZmaWNlLkFQSS5Qcm90by5IaXN0b3J5UG9zaXRpb25EZXRhaWxCIKoCHVBl",
+            "bGJldG9yLkJhY2tPZmZpY2UuQVBJLlByb3RvYgZwcm90bzM="));
       descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
-          new pbr::FileDescriptor[] { },
-          new pbr::GeneratedClrTypeInfo(null, new pbr::GeneratedClrTypeInfo[] {
-            new pbr::GeneratedClrTypeInfo(typeof(global::Pelbetor.BackOffice.API.Proto.HistoryPosition), global::Pelbetor.BackOffice.API.Proto.HistoryPosition.Parser, new[]{ "BuyAvgPrice", "Buys", "ClosedPL", "Commission", "ContractDate", "ContractName", "Currency", "DeltaStlUnPL", "DeltaTotalPL", "DeltaTotalStlPL", "DeltaUnPL", "ExchangeName", "HedgeFlag", "IDB", "LastPrice", "LastStlPrice", "MtmPrice", "RecordID", "RecordTime", "SellAvgPrice", "Sells", "SettlementPrice", "StlUnPL", "TotalHistoricClosedPL", "TraderAccount", "UnitBuys", "UnitSells", "UnPL", "UsedMargin" }, null, new[]{ typeof(global::Pelbetor.BackOffice.API.Proto.PositionType) }, null)
+          new pbr::FileDescriptor[] { global::Pelbetor.BackOffice.API.Proto.CommonTypesReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pelbetor.BackOffice.API.Proto.HistoryPosition), global::Pelbetor.BackOffice.API.Proto.HistoryPosition.Parser, new[]{ "BuyAvgPrice", "Buys", "ClosedPL", "Commission", "ContractDate", "ContractName", "Currency", "DeltaStlUnPL", "DeltaTotalPL", "DeltaTotalStlPL", "DeltaUnPL", "ExchangeName", "HedgeFlag", "IDB", "LastPrice", "LastStlPrice", "MtmPrice", "RecordID", "RecordTime", "SellAvgPrice", "Sells", "SettlementPrice", "StlUnPL", "TotalHistoricClosedPL", "TraderAccount", "UnitBuys", "UnitSells", "UnPL", "UsedMargin" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pelbetor.BackOffice.API.Proto.HistoryPositionDetail), global::Pelbetor.BackOffice.API.Proto.HistoryPositionDetail.Parser, new[]{ "APIID", "BuyOrSell", "CloseAPIId", "ClosedPL", "CloseFilledTime", "CloseFillID", "CloseHedgeFlag", "CloseID", "CloseOpenClose", "ClosePrice", "Comment", "ContractDate", "ContractName", "ExchangeName", "FilledTime", "FillID", "HedgeFlag", "ID", "IDB", "IsOld", "Lots", "OpenClose", "Price", "RecordID", "RecordTime", "StlUnPL", "TraderAccount", "UnitQuantity", "UnPL" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::Pelbetor.BackOffice.API.Proto.HistoryPositions), global::Pelbetor.BackOffice.API.Proto.HistoryPositions.Parser, new[]{ "Start", "End", "Positions", "PositionDetails" }, null, null, null, null)
           }));
     }
     #endregion

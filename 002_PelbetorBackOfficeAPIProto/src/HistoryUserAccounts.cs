@@ -7,6 +7,48 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Pelbetor.BackOffice.API.Proto {
 
+/// <summary>Holder for reflection information generated from HistoryUserAccounts.proto</summary>
+public static partial class HistoryUserAccountsReflection {
+
+  #region Descriptor
+  /// <summary>File descriptor for HistoryUserAccounts.proto</summary>
+  public static pbr::FileDescriptor Descriptor {
+    get { return descriptor; }
+  }
+  private static pbr::FileDescriptor descriptor;
+
+  static HistoryUserAccountsReflection() {
+    byte[] descriptorData = global::System.Convert.FromBase64String(
+        string.Concat(
+          "ChlIaXN0b3J5VXNlckFjY291bnRzLnByb3RvEhxTb2Z0eXVtLkJhY2tPZmZp",
+          "Y2UuQVBJLlByb3RvIqcEChJIaXN0b3J5VXNlckFjY291bnQSDwoHQmFsYW5j",
+          "ZRgBIAEoARIMCgRDYXNoGAIgASgBEhAKCEN1cnJlbmN5GAMgASgJEhQKDERl",
+          "bHRhU3RsVW5QTBgEIAEoARIUCgxEZWx0YVRvdGFsUEwYBSABKAESFwoPRGVs",
+          "dGFUb3RhbFN0bFBMGAYgASgBEhEKCURlbHRhVW5QTBgHIAEoARIPCgdEZXBv",
+          "c2l0GAggASgBEg4KBkVxdWl0eRgJIAEoARIPCgdGaW5hbmNlGAogASgBEgsK",
+          "A0lEQhgLIAEoCRIUCgxMTUVDdXJyZW50UEwYDCABKAESDwoHTE1FRGF0ZRgN",
+          "IAEoCRIUCgxMTUVGb3J3YXJkUEwYDiABKAESEAoIUmVjb3JkSUQYDyABKAQS",
+          "EgoKUmVjb3JkVGltZRgQIAEoCRIVCg1Ub3RhbENsb3NlZFBMGBEgASgBEhcK",
+          "D1RvdGFsQ29tbWlzc2lvbhgSIAEoARIUCgxUb3RhbERheUJ1eXMYEyABKAUS",
+          "FQoNVG90YWxEYXlTZWxscxgUIAEoBRIdChVUb3RhbEhpc3RvcmljQ2xvc2Vk",
+          "UEwYFSABKAESEwoLVG90YWxNYXJnaW4YFiABKAESGAoQVG90YWxOZXRQb3Np",
+          "dGlvbhgXIAEoBRIRCglUb3RhbFVuUEwYGCABKAESFQoNVHJhZGVyQWNjb3Vu",
+          "dBgZIAEoCRIRCglVblBMQXRTdGwYGiABKAEieQoTSGlzdG9yeVVzZXJBY2Nv",
+          "dW50cxINCgVTdGFydBgBIAEoCRILCgNFbmQYAiABKAkSRgoMVXNlckFjY291",
+          "bnRzGAMgAygLMjAuU29mdHl1bS5CYWNrT2ZmaWNlLkFQSS5Qcm90by5IaXN0",
+          "b3J5VXNlckFjY291bnRCIKoCHVBlbGJldG9yLkJhY2tPZmZpY2UuQVBJLlBy",
+          "b3RvYgZwcm90bzM="));
+    descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+        new pbr::FileDescriptor[] { },
+        new pbr::GeneratedClrTypeInfo(null, null, new pbr::GeneratedClrTypeInfo[] {
+          new pbr::GeneratedClrTypeInfo(typeof(global::Pelbetor.BackOffice.API.Proto.HistoryUserAccount), global::Pelbetor.BackOffice.API.Proto.HistoryUserAccount.Parser, new[]{ "Balance", "Cash", "Currency", "DeltaStlUnPL", "DeltaTotalPL", "DeltaTotalStlPL", "DeltaUnPL", "Deposit", "Equity", "Finance", "IDB", "LMECurrentPL", "LMEDate", "LMEForwardPL", "RecordID", "RecordTime", "TotalClosedPL", "TotalCommission", "TotalDayBuys", "TotalDaySells", "TotalHistoricClosedPL", "TotalMargin", "TotalNetPosition", "TotalUnPL", "TraderAccount", "UnPLAtStl" }, null, null, null, null),
+          new pbr::GeneratedClrTypeInfo(typeof(global::Pelbetor.BackOffice.API.Proto.HistoryUserAccounts), global::Pelbetor.BackOffice.API.Proto.HistoryUserAccounts.Parser, new[]{ "Start", "End", "UserAccounts" }, null, null, null, null)
+        }));
+  }
+  #endregion
+
+}
+
 #region Messages
 /// <summary>
 /// Created by the server upon Sending a XML_HistoryUserAccounts FIX asynchronous message

@@ -256,9 +256,9 @@ public sealed partial class Fill : pb::IMessage<Fill>
   /// <summary>Field number for the "HedgeFlag" field.</summary>
   public const int HedgeFlagFieldNumber = 11;
   /// <summary>
-  /// Speculation is the default HedgeFlag, so it is never written and a reader fills it back in.
+  /// Speculate is the default HedgeFlag, so it is never written and a reader fills it back in.
   /// </summary>
-  private global::Pelbetor.BackOffice.API.Proto.PositionType hedgeFlag_ = global::Pelbetor.BackOffice.API.Proto.PositionType.Speculation;
+  private global::Pelbetor.BackOffice.API.Proto.PositionType hedgeFlag_ = global::Pelbetor.BackOffice.API.Proto.PositionType.Speculate;
   /// <summary>
   ///The "HedgeFlag" on server is depreciated/disabled.
   /// </summary>
@@ -464,7 +464,7 @@ public sealed partial class Fill : pb::IMessage<Fill>
     if (CloseTargetIDSpecified != other.CloseTargetIDSpecified) return false;
     // Commission is compared bit by bit. This makes 0.0 and -0.0 unequal, and a NaN equal to
     // itself when the bits match.
-    if (!pb::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Commission, other.Commission)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(Commission, other.Commission)) return false;
     if (ContractDate != other.ContractDate) return false;
     if (ContractName != other.ContractName) return false;
     if (ExchangeName != other.ExchangeName) return false;
@@ -498,14 +498,14 @@ public sealed partial class Fill : pb::IMessage<Fill>
     if (CloseTargetIDSpecified != false) hash ^= CloseTargetIDSpecified.GetHashCode();
     // The test uses ordinary equality, so -0.0 counts as zero and is left out of the hash. That is
     // allowed, since unequal messages may share a hash.
-    if (Commission != 0D) hash ^= pb::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Commission);
+    if (Commission != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(Commission);
     if (ContractDate.Length != 0) hash ^= ContractDate.GetHashCode();
     if (ContractName.Length != 0) hash ^= ContractName.GetHashCode();
     if (ExchangeName.Length != 0) hash ^= ExchangeName.GetHashCode();
     if (FilledTime.Length != 0) hash ^= FilledTime.GetHashCode();
     if (FillID.Length != 0) hash ^= FillID.GetHashCode();
     // Each enum is hashed only when it differs from its default, mirroring WriteTo.
-    if (HedgeFlag != global::Pelbetor.BackOffice.API.Proto.PositionType.Speculation) hash ^= HedgeFlag.GetHashCode();
+    if (HedgeFlag != global::Pelbetor.BackOffice.API.Proto.PositionType.Speculate) hash ^= HedgeFlag.GetHashCode();
     if (IDB.Length != 0) hash ^= IDB.GetHashCode();
     if (IsHeld != 0) hash ^= IsHeld.GetHashCode();
     if (Lots != 0) hash ^= Lots.GetHashCode();
@@ -578,7 +578,7 @@ public sealed partial class Fill : pb::IMessage<Fill>
       output.WriteRawTag(82);
       output.WriteString(FillID);
     }
-    if (HedgeFlag != global::Pelbetor.BackOffice.API.Proto.PositionType.Speculation) {
+    if (HedgeFlag != global::Pelbetor.BackOffice.API.Proto.PositionType.Speculate) {
       output.WriteRawTag(88);
       // The enum goes out as its underlying int, so values with no named member still survive a
       // round trip.
@@ -688,7 +688,7 @@ public sealed partial class Fill : pb::IMessage<Fill>
     if (FillID.Length != 0) {
       size += 1 + pb::CodedOutputStream.ComputeStringSize(FillID);
     }
-    if (HedgeFlag != global::Pelbetor.BackOffice.API.Proto.PositionType.Speculation) {
+    if (HedgeFlag != global::Pelbetor.BackOffice.API.Proto.PositionType.Speculate) {
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) HedgeFlag);
     }
     if (IDB.Length != 0) {
@@ -781,8 +781,8 @@ public sealed partial class Fill : pb::IMessage<Fill>
       FillID = other.FillID;
     }
     // A default enum in other is never copied, so merging cannot put HedgeFlag back to
-    // Speculation.
-    if (other.HedgeFlag != global::Pelbetor.BackOffice.API.Proto.PositionType.Speculation) {
+    // Speculate.
+    if (other.HedgeFlag != global::Pelbetor.BackOffice.API.Proto.PositionType.Speculate) {
       HedgeFlag = other.HedgeFlag;
     }
     if (other.IDB.Length != 0) {

@@ -429,6 +429,1056 @@ public sealed partial class UserCommodities : pb::IMessage<UserCommodities>
 		#endregion
 		
 	}
+
+[global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
+public sealed partial class UserCommodity : pb::IMessage<UserCommodity>
+#if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    , pb::IBufferMessage
+#endif
+{
+  private static readonly pb::MessageParser<UserCommodity> _parser = new pb::MessageParser<UserCommodity>(() => new UserCommodity());
+  private pb::UnknownFieldSet _unknownFields;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<UserCommodity> Parser { get { return _parser; } }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor {
+    get { return global::Pelbetor.BackOffice.API.Proto.UserCommoditiesReflection.Descriptor.MessageTypes[1]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor {
+    get { return Descriptor; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public UserCommodity() {
+    OnConstruction();
+  }
+
+  partial void OnConstruction();
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public UserCommodity(UserCommodity other) : this() {
+    aPIID_ = other.aPIID_;
+    closeCommissionPerLot_ = other.closeCommissionPerLot_;
+    closeCommissionRate_ = other.closeCommissionRate_;
+    commissionMode_ = other.commissionMode_;
+    contractDate_ = other.contractDate_;
+    contractName_ = other.contractName_;
+    contractPositionLimit_ = other.contractPositionLimit_;
+    cTCommissionPerLot_ = other.cTCommissionPerLot_;
+    cTCommissionRate_ = other.cTCommissionRate_;
+    currency_ = other.currency_;
+    enabled_ = other.enabled_;
+    enableLargerSideMargin_ = other.enableLargerSideMargin_;
+    exchangeName_ = other.exchangeName_;
+    longMarginPerLot_ = other.longMarginPerLot_;
+    longMarginRate_ = other.longMarginRate_;
+    marginMode_ = other.marginMode_;
+    openCommissionPerLot_ = other.openCommissionPerLot_;
+    openCommissionRate_ = other.openCommissionRate_;
+    pointValue_ = other.pointValue_;
+    shortMarginPerLot_ = other.shortMarginPerLot_;
+    shortMarginRate_ = other.shortMarginRate_;
+    tickSize_ = other.tickSize_;
+    ticksPerPoint_ = other.ticksPerPoint_;
+    upTraderAccount_ = other.upTraderAccount_;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public UserCommodity Clone() {
+    return new UserCommodity(this);
+  }
+
+  /// <summary>Field number for the "APIID" field.</summary>
+  public const int APIIDFieldNumber = 1;
+  private string aPIID_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string APIID {
+    get { return aPIID_; }
+    set {
+      aPIID_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "CloseCommissionPerLot" field.</summary>
+  public const int CloseCommissionPerLotFieldNumber = 2;
+  private double closeCommissionPerLot_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public double CloseCommissionPerLot {
+    get { return closeCommissionPerLot_; }
+    set {
+      closeCommissionPerLot_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "CloseCommissionRate" field.</summary>
+  public const int CloseCommissionRateFieldNumber = 3;
+  private double closeCommissionRate_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public double CloseCommissionRate {
+    get { return closeCommissionRate_; }
+    set {
+      closeCommissionRate_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "CommissionMode" field.</summary>
+  public const int CommissionModeFieldNumber = 4;
+  private int commissionMode_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CommissionMode {
+    get { return commissionMode_; }
+    set {
+      commissionMode_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "ContractDate" field.</summary>
+  public const int ContractDateFieldNumber = 5;
+  private string contractDate_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string ContractDate {
+    get { return contractDate_; }
+    set {
+      contractDate_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "ContractName" field.</summary>
+  public const int ContractNameFieldNumber = 6;
+  private string contractName_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string ContractName {
+    get { return contractName_; }
+    set {
+      contractName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "ContractPositionLimit" field.</summary>
+  public const int ContractPositionLimitFieldNumber = 7;
+  private int contractPositionLimit_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int ContractPositionLimit {
+    get { return contractPositionLimit_; }
+    set {
+      contractPositionLimit_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "CTCommissionPerLot" field.</summary>
+  public const int CTCommissionPerLotFieldNumber = 8;
+  private double cTCommissionPerLot_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public double CTCommissionPerLot {
+    get { return cTCommissionPerLot_; }
+    set {
+      cTCommissionPerLot_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "CTCommissionRate" field.</summary>
+  public const int CTCommissionRateFieldNumber = 9;
+  private double cTCommissionRate_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public double CTCommissionRate {
+    get { return cTCommissionRate_; }
+    set {
+      cTCommissionRate_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "Currency" field.</summary>
+  public const int CurrencyFieldNumber = 10;
+  private string currency_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string Currency {
+    get { return currency_; }
+    set {
+      currency_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "Enabled" field.</summary>
+  public const int EnabledFieldNumber = 11;
+  private bool enabled_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Enabled {
+    get { return enabled_; }
+    set {
+      enabled_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "EnableLargerSideMargin" field.</summary>
+  public const int EnableLargerSideMarginFieldNumber = 12;
+  private bool enableLargerSideMargin_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool EnableLargerSideMargin {
+    get { return enableLargerSideMargin_; }
+    set {
+      enableLargerSideMargin_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "ExchangeName" field.</summary>
+  public const int ExchangeNameFieldNumber = 13;
+  private string exchangeName_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string ExchangeName {
+    get { return exchangeName_; }
+    set {
+      exchangeName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "LongMarginPerLot" field.</summary>
+  public const int LongMarginPerLotFieldNumber = 14;
+  private double longMarginPerLot_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public double LongMarginPerLot {
+    get { return longMarginPerLot_; }
+    set {
+      longMarginPerLot_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "LongMarginRate" field.</summary>
+  public const int LongMarginRateFieldNumber = 15;
+  private double longMarginRate_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public double LongMarginRate {
+    get { return longMarginRate_; }
+    set {
+      longMarginRate_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "MarginMode" field.</summary>
+  public const int MarginModeFieldNumber = 16;
+  private int marginMode_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int MarginMode {
+    get { return marginMode_; }
+    set {
+      marginMode_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "OpenCommissionPerLot" field.</summary>
+  public const int OpenCommissionPerLotFieldNumber = 17;
+  private double openCommissionPerLot_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public double OpenCommissionPerLot {
+    get { return openCommissionPerLot_; }
+    set {
+      openCommissionPerLot_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "OpenCommissionRate" field.</summary>
+  public const int OpenCommissionRateFieldNumber = 18;
+  private double openCommissionRate_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public double OpenCommissionRate {
+    get { return openCommissionRate_; }
+    set {
+      openCommissionRate_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "PointValue" field.</summary>
+  public const int PointValueFieldNumber = 19;
+  private string pointValue_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string PointValue {
+    get { return pointValue_; }
+    set {
+      pointValue_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "ShortMarginPerLot" field.</summary>
+  public const int ShortMarginPerLotFieldNumber = 20;
+  private double shortMarginPerLot_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public double ShortMarginPerLot {
+    get { return shortMarginPerLot_; }
+    set {
+      shortMarginPerLot_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "ShortMarginRate" field.</summary>
+  public const int ShortMarginRateFieldNumber = 21;
+  private double shortMarginRate_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public double ShortMarginRate {
+    get { return shortMarginRate_; }
+    set {
+      shortMarginRate_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "TickSize" field.</summary>
+  public const int TickSizeFieldNumber = 22;
+  private string tickSize_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string TickSize {
+    get { return tickSize_; }
+    set {
+      tickSize_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  /// <summary>Field number for the "TicksPerPoint" field.</summary>
+  public const int TicksPerPointFieldNumber = 23;
+  private int ticksPerPoint_;
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int TicksPerPoint {
+    get { return ticksPerPoint_; }
+    set {
+      ticksPerPoint_ = value;
+    }
+  }
+
+  /// <summary>Field number for the "UpTraderAccount" field.</summary>
+  public const int UpTraderAccountFieldNumber = 24;
+  private string upTraderAccount_ = "";
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string UpTraderAccount {
+    get { return upTraderAccount_; }
+    set {
+      upTraderAccount_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other) {
+    return Equals(other as UserCommodity);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(UserCommodity other) {
+    if (ReferenceEquals(other, null)) {
+      return false;
+    }
+    if (ReferenceEquals(other, this)) {
+      return true;
+    }
+    if (APIID != other.APIID) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(CloseCommissionPerLot, other.CloseCommissionPerLot)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(CloseCommissionRate, other.CloseCommissionRate)) return false;
+    if (CommissionMode != other.CommissionMode) return false;
+    if (ContractDate != other.ContractDate) return false;
+    if (ContractName != other.ContractName) return false;
+    if (ContractPositionLimit != other.ContractPositionLimit) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(CTCommissionPerLot, other.CTCommissionPerLot)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(CTCommissionRate, other.CTCommissionRate)) return false;
+    if (Currency != other.Currency) return false;
+    if (Enabled != other.Enabled) return false;
+    if (EnableLargerSideMargin != other.EnableLargerSideMargin) return false;
+    if (ExchangeName != other.ExchangeName) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(LongMarginPerLot, other.LongMarginPerLot)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(LongMarginRate, other.LongMarginRate)) return false;
+    if (MarginMode != other.MarginMode) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(OpenCommissionPerLot, other.OpenCommissionPerLot)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(OpenCommissionRate, other.OpenCommissionRate)) return false;
+    if (PointValue != other.PointValue) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(ShortMarginPerLot, other.ShortMarginPerLot)) return false;
+    if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(ShortMarginRate, other.ShortMarginRate)) return false;
+    if (TickSize != other.TickSize) return false;
+    if (TicksPerPoint != other.TicksPerPoint) return false;
+    if (UpTraderAccount != other.UpTraderAccount) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode() {
+    int hash = 1;
+    if (APIID.Length != 0) hash ^= APIID.GetHashCode();
+    if (CloseCommissionPerLot != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(CloseCommissionPerLot);
+    if (CloseCommissionRate != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(CloseCommissionRate);
+    if (CommissionMode != 0) hash ^= CommissionMode.GetHashCode();
+    if (ContractDate.Length != 0) hash ^= ContractDate.GetHashCode();
+    if (ContractName.Length != 0) hash ^= ContractName.GetHashCode();
+    if (ContractPositionLimit != 0) hash ^= ContractPositionLimit.GetHashCode();
+    if (CTCommissionPerLot != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(CTCommissionPerLot);
+    if (CTCommissionRate != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(CTCommissionRate);
+    if (Currency.Length != 0) hash ^= Currency.GetHashCode();
+    if (Enabled != false) hash ^= Enabled.GetHashCode();
+    if (EnableLargerSideMargin != false) hash ^= EnableLargerSideMargin.GetHashCode();
+    if (ExchangeName.Length != 0) hash ^= ExchangeName.GetHashCode();
+    if (LongMarginPerLot != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(LongMarginPerLot);
+    if (LongMarginRate != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(LongMarginRate);
+    if (MarginMode != 0) hash ^= MarginMode.GetHashCode();
+    if (OpenCommissionPerLot != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(OpenCommissionPerLot);
+    if (OpenCommissionRate != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(OpenCommissionRate);
+    if (PointValue.Length != 0) hash ^= PointValue.GetHashCode();
+    if (ShortMarginPerLot != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ShortMarginPerLot);
+    if (ShortMarginRate != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ShortMarginRate);
+    if (TickSize.Length != 0) hash ^= TickSize.GetHashCode();
+    if (TicksPerPoint != 0) hash ^= TicksPerPoint.GetHashCode();
+    if (UpTraderAccount.Length != 0) hash ^= UpTraderAccount.GetHashCode();
+    if (_unknownFields != null) {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString() {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    output.WriteRawMessage(this);
+  #else
+    if (APIID.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(APIID);
+    }
+    if (CloseCommissionPerLot != 0D) {
+      output.WriteRawTag(17);
+      output.WriteDouble(CloseCommissionPerLot);
+    }
+    if (CloseCommissionRate != 0D) {
+      output.WriteRawTag(25);
+      output.WriteDouble(CloseCommissionRate);
+    }
+    if (CommissionMode != 0) {
+      output.WriteRawTag(32);
+      output.WriteInt32(CommissionMode);
+    }
+    if (ContractDate.Length != 0) {
+      output.WriteRawTag(42);
+      output.WriteString(ContractDate);
+    }
+    if (ContractName.Length != 0) {
+      output.WriteRawTag(50);
+      output.WriteString(ContractName);
+    }
+    if (ContractPositionLimit != 0) {
+      output.WriteRawTag(56);
+      output.WriteInt32(ContractPositionLimit);
+    }
+    if (CTCommissionPerLot != 0D) {
+      output.WriteRawTag(65);
+      output.WriteDouble(CTCommissionPerLot);
+    }
+    if (CTCommissionRate != 0D) {
+      output.WriteRawTag(73);
+      output.WriteDouble(CTCommissionRate);
+    }
+    if (Currency.Length != 0) {
+      output.WriteRawTag(82);
+      output.WriteString(Currency);
+    }
+    if (Enabled != false) {
+      output.WriteRawTag(88);
+      output.WriteBool(Enabled);
+    }
+    if (EnableLargerSideMargin != false) {
+      output.WriteRawTag(96);
+      output.WriteBool(EnableLargerSideMargin);
+    }
+    if (ExchangeName.Length != 0) {
+      output.WriteRawTag(106);
+      output.WriteString(ExchangeName);
+    }
+    if (LongMarginPerLot != 0D) {
+      output.WriteRawTag(113);
+      output.WriteDouble(LongMarginPerLot);
+    }
+    if (LongMarginRate != 0D) {
+      output.WriteRawTag(121);
+      output.WriteDouble(LongMarginRate);
+    }
+    if (MarginMode != 0) {
+      output.WriteRawTag(128, 1);
+      output.WriteInt32(MarginMode);
+    }
+    if (OpenCommissionPerLot != 0D) {
+      output.WriteRawTag(137, 1);
+      output.WriteDouble(OpenCommissionPerLot);
+    }
+    if (OpenCommissionRate != 0D) {
+      output.WriteRawTag(145, 1);
+      output.WriteDouble(OpenCommissionRate);
+    }
+    if (PointValue.Length != 0) {
+      output.WriteRawTag(154, 1);
+      output.WriteString(PointValue);
+    }
+    if (ShortMarginPerLot != 0D) {
+      output.WriteRawTag(161, 1);
+      output.WriteDouble(ShortMarginPerLot);
+    }
+    if (ShortMarginRate != 0D) {
+      output.WriteRawTag(169, 1);
+      output.WriteDouble(ShortMarginRate);
+    }
+    if (TickSize.Length != 0) {
+      output.WriteRawTag(178, 1);
+      output.WriteString(TickSize);
+    }
+    if (TicksPerPoint != 0) {
+      output.WriteRawTag(184, 1);
+      output.WriteInt32(TicksPerPoint);
+    }
+    if (UpTraderAccount.Length != 0) {
+      output.WriteRawTag(194, 1);
+      output.WriteString(UpTraderAccount);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(output);
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+    if (APIID.Length != 0) {
+      output.WriteRawTag(10);
+      output.WriteString(APIID);
+    }
+    if (CloseCommissionPerLot != 0D) {
+      output.WriteRawTag(17);
+      output.WriteDouble(CloseCommissionPerLot);
+    }
+    if (CloseCommissionRate != 0D) {
+      output.WriteRawTag(25);
+      output.WriteDouble(CloseCommissionRate);
+    }
+    if (CommissionMode != 0) {
+      output.WriteRawTag(32);
+      output.WriteInt32(CommissionMode);
+    }
+    if (ContractDate.Length != 0) {
+      output.WriteRawTag(42);
+      output.WriteString(ContractDate);
+    }
+    if (ContractName.Length != 0) {
+      output.WriteRawTag(50);
+      output.WriteString(ContractName);
+    }
+    if (ContractPositionLimit != 0) {
+      output.WriteRawTag(56);
+      output.WriteInt32(ContractPositionLimit);
+    }
+    if (CTCommissionPerLot != 0D) {
+      output.WriteRawTag(65);
+      output.WriteDouble(CTCommissionPerLot);
+    }
+    if (CTCommissionRate != 0D) {
+      output.WriteRawTag(73);
+      output.WriteDouble(CTCommissionRate);
+    }
+    if (Currency.Length != 0) {
+      output.WriteRawTag(82);
+      output.WriteString(Currency);
+    }
+    if (Enabled != false) {
+      output.WriteRawTag(88);
+      output.WriteBool(Enabled);
+    }
+    if (EnableLargerSideMargin != false) {
+      output.WriteRawTag(96);
+      output.WriteBool(EnableLargerSideMargin);
+    }
+    if (ExchangeName.Length != 0) {
+      output.WriteRawTag(106);
+      output.WriteString(ExchangeName);
+    }
+    if (LongMarginPerLot != 0D) {
+      output.WriteRawTag(113);
+      output.WriteDouble(LongMarginPerLot);
+    }
+    if (LongMarginRate != 0D) {
+      output.WriteRawTag(121);
+      output.WriteDouble(LongMarginRate);
+    }
+    if (MarginMode != 0) {
+      output.WriteRawTag(128, 1);
+      output.WriteInt32(MarginMode);
+    }
+    if (OpenCommissionPerLot != 0D) {
+      output.WriteRawTag(137, 1);
+      output.WriteDouble(OpenCommissionPerLot);
+    }
+    if (OpenCommissionRate != 0D) {
+      output.WriteRawTag(145, 1);
+      output.WriteDouble(OpenCommissionRate);
+    }
+    if (PointValue.Length != 0) {
+      output.WriteRawTag(154, 1);
+      output.WriteString(PointValue);
+    }
+    if (ShortMarginPerLot != 0D) {
+      output.WriteRawTag(161, 1);
+      output.WriteDouble(ShortMarginPerLot);
+    }
+    if (ShortMarginRate != 0D) {
+      output.WriteRawTag(169, 1);
+      output.WriteDouble(ShortMarginRate);
+    }
+    if (TickSize.Length != 0) {
+      output.WriteRawTag(178, 1);
+      output.WriteString(TickSize);
+    }
+    if (TicksPerPoint != 0) {
+      output.WriteRawTag(184, 1);
+      output.WriteInt32(TicksPerPoint);
+    }
+    if (UpTraderAccount.Length != 0) {
+      output.WriteRawTag(194, 1);
+      output.WriteString(UpTraderAccount);
+    }
+    if (_unknownFields != null) {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+  #endif
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize() {
+    int size = 0;
+    if (APIID.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(APIID);
+    }
+    if (CloseCommissionPerLot != 0D) {
+      size += 1 + 8;
+    }
+    if (CloseCommissionRate != 0D) {
+      size += 1 + 8;
+    }
+    if (CommissionMode != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(CommissionMode);
+    }
+    if (ContractDate.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(ContractDate);
+    }
+    if (ContractName.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(ContractName);
+    }
+    if (ContractPositionLimit != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(ContractPositionLimit);
+    }
+    if (CTCommissionPerLot != 0D) {
+      size += 1 + 8;
+    }
+    if (CTCommissionRate != 0D) {
+      size += 1 + 8;
+    }
+    if (Currency.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Currency);
+    }
+    if (Enabled != false) {
+      size += 1 + 1;
+    }
+    if (EnableLargerSideMargin != false) {
+      size += 1 + 1;
+    }
+    if (ExchangeName.Length != 0) {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(ExchangeName);
+    }
+    if (LongMarginPerLot != 0D) {
+      size += 1 + 8;
+    }
+    if (LongMarginRate != 0D) {
+      size += 1 + 8;
+    }
+    if (MarginMode != 0) {
+      size += 2 + pb::CodedOutputStream.ComputeInt32Size(MarginMode);
+    }
+    if (OpenCommissionPerLot != 0D) {
+      size += 2 + 8;
+    }
+    if (OpenCommissionRate != 0D) {
+      size += 2 + 8;
+    }
+    if (PointValue.Length != 0) {
+      size += 2 + pb::CodedOutputStream.ComputeStringSize(PointValue);
+    }
+    if (ShortMarginPerLot != 0D) {
+      size += 2 + 8;
+    }
+    if (ShortMarginRate != 0D) {
+      size += 2 + 8;
+    }
+    if (TickSize.Length != 0) {
+      size += 2 + pb::CodedOutputStream.ComputeStringSize(TickSize);
+    }
+    if (TicksPerPoint != 0) {
+      size += 2 + pb::CodedOutputStream.ComputeInt32Size(TicksPerPoint);
+    }
+    if (UpTraderAccount.Length != 0) {
+      size += 2 + pb::CodedOutputStream.ComputeStringSize(UpTraderAccount);
+    }
+    if (_unknownFields != null) {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(UserCommodity other) {
+    if (other == null) {
+      return;
+    }
+    if (other.APIID.Length != 0) {
+      APIID = other.APIID;
+    }
+    if (other.CloseCommissionPerLot != 0D) {
+      CloseCommissionPerLot = other.CloseCommissionPerLot;
+    }
+    if (other.CloseCommissionRate != 0D) {
+      CloseCommissionRate = other.CloseCommissionRate;
+    }
+    if (other.CommissionMode != 0) {
+      CommissionMode = other.CommissionMode;
+    }
+    if (other.ContractDate.Length != 0) {
+      ContractDate = other.ContractDate;
+    }
+    if (other.ContractName.Length != 0) {
+      ContractName = other.ContractName;
+    }
+    if (other.ContractPositionLimit != 0) {
+      ContractPositionLimit = other.ContractPositionLimit;
+    }
+    if (other.CTCommissionPerLot != 0D) {
+      CTCommissionPerLot = other.CTCommissionPerLot;
+    }
+    if (other.CTCommissionRate != 0D) {
+      CTCommissionRate = other.CTCommissionRate;
+    }
+    if (other.Currency.Length != 0) {
+      Currency = other.Currency;
+    }
+    if (other.Enabled != false) {
+      Enabled = other.Enabled;
+    }
+    if (other.EnableLargerSideMargin != false) {
+      EnableLargerSideMargin = other.EnableLargerSideMargin;
+    }
+    if (other.ExchangeName.Length != 0) {
+      ExchangeName = other.ExchangeName;
+    }
+    if (other.LongMarginPerLot != 0D) {
+      LongMarginPerLot = other.LongMarginPerLot;
+    }
+    if (other.LongMarginRate != 0D) {
+      LongMarginRate = other.LongMarginRate;
+    }
+    if (other.MarginMode != 0) {
+      MarginMode = other.MarginMode;
+    }
+    if (other.OpenCommissionPerLot != 0D) {
+      OpenCommissionPerLot = other.OpenCommissionPerLot;
+    }
+    if (other.OpenCommissionRate != 0D) {
+      OpenCommissionRate = other.OpenCommissionRate;
+    }
+    if (other.PointValue.Length != 0) {
+      PointValue = other.PointValue;
+    }
+    if (other.ShortMarginPerLot != 0D) {
+      ShortMarginPerLot = other.ShortMarginPerLot;
+    }
+    if (other.ShortMarginRate != 0D) {
+      ShortMarginRate = other.ShortMarginRate;
+    }
+    if (other.TickSize.Length != 0) {
+      TickSize = other.TickSize;
+    }
+    if (other.TicksPerPoint != 0) {
+      TicksPerPoint = other.TicksPerPoint;
+    }
+    if (other.UpTraderAccount.Length != 0) {
+      UpTraderAccount = other.UpTraderAccount;
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input) {
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+    input.ReadRawMessage(this);
+  #else
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+          break;
+        case 10: {
+          APIID = input.ReadString();
+          break;
+        }
+        case 17: {
+          CloseCommissionPerLot = input.ReadDouble();
+          break;
+        }
+        case 25: {
+          CloseCommissionRate = input.ReadDouble();
+          break;
+        }
+        case 32: {
+          CommissionMode = input.ReadInt32();
+          break;
+        }
+        case 42: {
+          ContractDate = input.ReadString();
+          break;
+        }
+        case 50: {
+          ContractName = input.ReadString();
+          break;
+        }
+        case 56: {
+          ContractPositionLimit = input.ReadInt32();
+          break;
+        }
+        case 65: {
+          CTCommissionPerLot = input.ReadDouble();
+          break;
+        }
+        case 73: {
+          CTCommissionRate = input.ReadDouble();
+          break;
+        }
+        case 82: {
+          Currency = input.ReadString();
+          break;
+        }
+        case 88: {
+          Enabled = input.ReadBool();
+          break;
+        }
+        case 96: {
+          EnableLargerSideMargin = input.ReadBool();
+          break;
+        }
+        case 106: {
+          ExchangeName = input.ReadString();
+          break;
+        }
+        case 113: {
+          LongMarginPerLot = input.ReadDouble();
+          break;
+        }
+        case 121: {
+          LongMarginRate = input.ReadDouble();
+          break;
+        }
+        case 128: {
+          MarginMode = input.ReadInt32();
+          break;
+        }
+        case 137: {
+          OpenCommissionPerLot = input.ReadDouble();
+          break;
+        }
+        case 145: {
+          OpenCommissionRate = input.ReadDouble();
+          break;
+        }
+        case 154: {
+          PointValue = input.ReadString();
+          break;
+        }
+        case 161: {
+          ShortMarginPerLot = input.ReadDouble();
+          break;
+        }
+        case 169: {
+          ShortMarginRate = input.ReadDouble();
+          break;
+        }
+        case 178: {
+          TickSize = input.ReadString();
+          break;
+        }
+        case 184: {
+          TicksPerPoint = input.ReadInt32();
+          break;
+        }
+        case 194: {
+          UpTraderAccount = input.ReadString();
+          break;
+        }
+      }
+    }
+  #endif
+  }
+
+  #if !GOOGLE_PROTOBUF_REFSTRUCT_COMPATIBILITY_MODE
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+  [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0) {
+    if ((tag & 7) == 4) {
+      // Abort on any end group tag.
+      return;
+    }
+    switch(tag) {
+        default:
+          _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+          break;
+        case 10: {
+          APIID = input.ReadString();
+          break;
+        }
+        case 17: {
+          CloseCommissionPerLot = input.ReadDouble();
+          break;
+        }
+        case 25: {
+          CloseCommissionRate = input.ReadDouble();
+          break;
+        }
+        case 32: {
+          CommissionMode = input.ReadInt32();
+          break;
+        }
+        case 42: {
+          ContractDate = input.ReadString();
+          break;
+        }
+        case 50: {
+          ContractName = input.ReadString();
+          break;
+        }
+        case 56: {
+          ContractPositionLimit = input.ReadInt32();
+          break;
+        }
+        case 65: {
+          CTCommissionPerLot = input.ReadDouble();
+          break;
+        }
+        case 73: {
+          CTCommissionRate = input.ReadDouble();
+          break;
+        }
+        case 82: {
+          Currency = input.ReadString();
+          break;
+        }
+        case 88: {
+          Enabled = input.ReadBool();
+          break;
+        }
+        case 96: {
+          EnableLargerSideMargin = input.ReadBool();
+          break;
+        }
+        case 106: {
+          ExchangeName = input.ReadString();
+          break;
+        }
+        case 113: {
+          LongMarginPerLot = input.ReadDouble();
+          break;
+        }
+        case 121: {
+          LongMarginRate = input.ReadDouble();
+          break;
+        }
+        case 128: {
+          MarginMode = input.ReadInt32();
+          break;
+        }
+        case 137: {
+          OpenCommissionPerLot = input.ReadDouble();
+          break;
+        }
+        case 145: {
+          OpenCommissionRate = input.ReadDouble();
+          break;
+        }
+        case 154: {
+          PointValue = input.ReadString();
+          break;
+        }
+        case 161: {
+          ShortMarginPerLot = input.ReadDouble();
+          break;
+        }
+        case 169: {
+          ShortMarginRate = input.ReadDouble();
+          break;
+        }
+        case 178: {
+          TickSize = input.ReadString();
+          break;
+        }
+        case 184: {
+          TicksPerPoint = input.ReadInt32();
+          break;
+        }
+        case 194: {
+          UpTraderAccount = input.ReadString();
+          break;
+        }
+      }
+    }
+  }
+  #endif
+
+}
+
 	#endregion
 }
 

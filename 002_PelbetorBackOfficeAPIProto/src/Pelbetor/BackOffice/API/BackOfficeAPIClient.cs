@@ -286,7 +286,7 @@ namespace Pelbetor.BackOffice.API
                     if (msgType == typeof(ErrorMessage))
                     {
                         var err = msg as ErrorMessage;
-                        if (err.ErrorType == ERROR_TYPE.NotLoggedIn)
+                        if (err.ErrorType == ErrorMessage.Types.Error.Notloggedin)
                         {
                             // CustomMessage carries the type name of the rejected query.
                             // Type.GetType without an assembly-qualified name searches only the
