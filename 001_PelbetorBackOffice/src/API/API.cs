@@ -25,7 +25,7 @@ namespace Pelbetor.BackOffice.API
     #endregion
 
     #region Public Field
-    readonly SessionSetting Settings;
+    internal readonly SessionSetting Settings;
     public string ID => Settings == null ? "" : Settings.ID;
     private bool LoggedIn => backOfficeSocket != null && backOfficeSocket.LoggedIn;
     #endregion
@@ -237,7 +237,7 @@ namespace Pelbetor.BackOffice.API
 
         //Connect socket
         void OnBackOfficeSocket_OnConnected(object _o, EventArgs _e) => hasLoginResult.Set();
-        void OnBackOfficeSocket_OnLoginFailure(object _o, string _e) { hasLoginResult.Set(); errorMsg = _e; }
+        void OnBackOfficeSocket_OnLoginFailure(object _o, string _e) { errorMsg = _e; hasLoginResult.Set(); }
 
         backOfficeSocket.OnConnected += OnBackOfficeSocket_OnConnected;
         backOfficeSocket.OnLoginFailure += OnBackOfficeSocket_OnLoginFailure;
@@ -317,9 +317,9 @@ namespace Pelbetor.BackOffice.API
       else if (!LoggedIn)
       {
         Log($"{message.GetType().Name} request received but user has not logged in", LogLevel.Information);
-        Send((new ErrorMessage
+        Send((new Proto.ErrorMessage
         {
-          ErrorType = ErrorMessage.Types.Error.Notloggedin,
+          ErrorType = Proto.ErrorMessage.Types.Error.Notloggedin,
           CustomMessage = message.GetType().FullName,
         }).Wrap());
       }
@@ -363,7 +363,7 @@ namespace Pelbetor.BackOffice.API
               IPacket p = result.Packet;
 
               //update all contracts using local lookup table to address > 40 tick size problem
-              if (message is AllContractsPacket && p is AllContractsPacket )
+              if (message is Contracts && p is AllContractsPacket )
               {
                 var contracts = (AllContractsPacket)p;
                 foreach ( var contract in contracts.Contracts)

@@ -149,9 +149,10 @@ namespace Pelbetor.BackOffice.API
       LanverelUtility.Log($"[BackOfficeSocket] id = {(Parent == null ? "" : Parent.ID)}, {text}", level);
     }
     /// <summary>
-    /// Checks the link every 5 s. On a drop it tells the current heartbeat and dispatch threads to
-    /// stop, reconnects and starts a new pair. A login refusal ends the loop. A connect error after
-    /// an earlier success raises OnConnectFailure and the loop retries.
+    /// Checks the link every BackOfficeReconnectMilliseconds of the session. On a drop it tells the
+    /// current heartbeat and dispatch threads to stop, reconnects and starts a new pair. A login
+    /// refusal ends the loop. A connect error after an earlier success raises OnConnectFailure and the
+    /// loop retries.
     /// </summary>
     private void ConnectProc()
     {
@@ -191,6 +192,7 @@ namespace Pelbetor.BackOffice.API
                 {
                   OnConnectFailure(this, ex.ToString());
                 }
+                Thread.Sleep(Parent.Settings.BackOfficeReconnectMilliseconds);
                 continue;
               }
               else  //otherwise, your job is done
@@ -231,13 +233,13 @@ namespace Pelbetor.BackOffice.API
           Log("Connected", LogLevel.Verbose);
         }
 
-        Thread.Sleep(5000);
+        Thread.Sleep(Parent.Settings.BackOfficeReconnectMilliseconds);
       }
     }
     /// <summary>
-    /// Every 10 s asks for reference data newer than LastIndex and merges the reply into the shared
-    /// collections under their locks. Heartbeats go to Connection directly, so they never count
-    /// toward MaxQueries.
+    /// Every BackOfficeSocketHeartbeatMilliseconds of the session asks for reference data newer than
+    /// LastIndex and merges the reply into the shared collections under their locks. Heartbeats go to
+    /// Connection directly, so they never count toward MaxQueries.
     /// </summary>
     private void HeartbeatThreadProc()
     {
@@ -267,7 +269,7 @@ namespace Pelbetor.BackOffice.API
         });
 
         Log("Heartbeat sent", LogLevel.Trace);
-        Thread.Sleep(10000);
+        Thread.Sleep(Parent.Settings.BackOfficeSocketHeartbeatMilliseconds);
       }
       bool temp;
       ThreadsRunning.TryRemove(Thread.CurrentThread, out temp);

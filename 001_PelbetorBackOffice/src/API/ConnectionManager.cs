@@ -28,7 +28,7 @@ namespace Pelbetor.BackOffice.API
 
   public class ConnectionManager
   {
-    private Net.ProxyConnection _proxyConnection;
+    private ProxyConnection _proxyConnection;
     private LoginCredentials loginCredentials;
     public volatile bool LoggedIn = false;
 
@@ -61,7 +61,7 @@ namespace Pelbetor.BackOffice.API
       {
         if (_proxyConnection == null)
         {
-          _proxyConnection = new Net.ProxyConnection();
+          _proxyConnection = new ProxyConnection();
           _proxyConnection.Packet += (_sender, _e) => { RaisePacket(_e); };
         }
 

@@ -170,7 +170,7 @@ namespace Pelbetor.BackOffice.API
             { OrderTypes.GtdStop, Lanverel.API.ProtoBufNet.OrderTypes.StpGtdType },
             { OrderTypes.GtdStopLimit, Lanverel.API.ProtoBufNet.OrderTypes.SpdGtdType },
             { OrderTypes.FloatLimit, Lanverel.API.ProtoBufNet.OrderTypes.A3FloatType },
-            { OutstandingFills.Types.Action.LoadAssign, OutstandingFillsPacket.Action.LoadOnly}
+            { OutstandingFills.Types.Action.LoadAssign, OutstandingFillsPacket.Action.LOAD_ASSIGN}
         };
 
         /// <summary>
@@ -327,7 +327,7 @@ namespace Pelbetor.BackOffice.API
                 // With neither set, an empty Contracts message is returned.
                 if (acp.Compressed != null)
                 {
-                    contracts = Compressor.Unpack<ContractModel, Lanverel.API.ProtoBufNet.Contract>(acp.Compressed);
+                    contracts = Compressor.Unpack<ContractModel, Lanverel.API.ProtoBufNet.pbContractInfo>(acp.Compressed);
                 }
                 else if (acp.Contracts != null)
                 {
@@ -1036,7 +1036,7 @@ namespace Pelbetor.BackOffice.API
                 AccountBalancePacket packet = new AccountBalancePacket();
                 // A balance request always asks for Load on the given account, whatever Act the
                 // message carries.
-                packet.Act = AccountBalancePacket.Action.Load;
+                packet.Act = AccountBalancePacket.Action.LOAD;
                 packet.TraderAccount = ab.TraderAccount;
                 return packet;
             }
