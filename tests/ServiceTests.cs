@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Concurrent;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Pelbetor.BackOffice.API.Proto;
+using Xunit;
+using static BackOffice.Tests.MessagePipeTests;
+using static BackOffice.Tests.ProgramsFixture;
+
+namespace BackOffice.Tests
+{
+    [Collection("Programs")]
+    public class ServiceTests
+    {
+        readonly ProgramsFixture programs;
+
+        public ServiceTests(ProgramsFixture programs)
+        {
+            this.programs = programs;
+        }
+
+        static string WaitForLog(string dir, string text)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < 30000)
+            {
+                foreach (var file in Directory.Exists(dir) ? Directory.GetFiles(dir) : new string[0])
+                {
+                    var log = File.ReadAllText(file);
+                    if (log.Contains(text)) return log;
+                }
+                Thread.Sleep(200);
+            }
+            throw new TimeoutException(text + " not logged");
+        }
+
+        [Fact]
+        public void ConsoleServesEverySessionWithItsOverridesAndLogsToLogPath()
+        {
+            foreach (var port in new[] { programs.Ports[0], programs.Ports[6] })
+            {
+                var statuses = new BlockingCollection<LogonStatus>();
+                var client = Connect(port, statuses);
+                client.QueryLogonStatus();
+                Assert.Equal("not logged in", Next(statuses).ErrorMessage);
+                client.Disconnect();
+            }
+            WaitForLog(Path.Combine(programs.ApiDir, "logs"), "id = " + IP + ":" + programs.Ports[1] + ", loaded and will override the global setting, BackOfficeReconnectMilliseconds = 500");
+        }
+
+        [Fact]
+        public void SecondClientOnASessionIsClosedAtOnce()
+        {
+            var first = Connect(programs.Ports[2]);
+            var second = Connect(programs.Ports[2]);
+            var closed = new ManualResetEventSlim();
+            second.Disconnected += (s, e) => closed.Set();
+            Assert.True(closed.Wait(10000));
+            first.Disconnect();
+        }
+
+        [Fact]
+        public void BeforeLoginQueriesAreRefusedAndAnUnreachableBackOfficeIsReported()
+        {
+            var statuses = new BlockingCollection<LogonStatus>();
+            var client = Connect(programs.Ports[3], statuses);
+            var errors = new BlockingCollection<string>();
+            client.ErrorReceived += (s, e) => errors.Add(e);
+            Assert.Null(client.QueryAccountBalance(Account, 10000));
+            Assert.True(errors.TryTake(out var error, 10000));
+            Assert.Equal("Not logged in when you query for AccountBalance", error);
+
+            client.Login(IP, FreePort(), User, Password);
+            var down = Next(statuses);
+            Assert.False(down.StatusUp);
+            Assert.Contains("SocketException", down.ErrorMessage);
+            client.QueryLogonStatus();
+            Assert.Equal(down, Next(statuses));
+            client.Disconnect();
+        }
+
+        [Fact]
+        public void ServiceUnderMonoServiceServesAndStops()
+        {
+            var dir = CopyOutput("004_BackOfficeAPI");
+            int port = FreePort();
+            WriteSettings(dir, "<Listening_Port>" + port + "</Listening_Port>");
+            var lockFile = Path.Combine(dir, "LOCK");
+            var host = Process.Start(new ProcessStartInfo("mono-service", "-l:" + lockFile + " -d:" + dir + " " + Path.Combine(dir, "BackOfficeAPI.exe")) { UseShellExecute = false });
+            host.WaitForExit();
+            var watch = Stopwatch.StartNew();
+            while (!File.Exists(lockFile) && watch.ElapsedMilliseconds < 10000) Thread.Sleep(100);
+            var pid = File.ReadAllText(lockFile).Trim();
+            try
+            {
+                var statuses = new BlockingCollection<LogonStatus>();
+                var client = Within(() => { while (true) { try { return Connect(port, statuses); } catch { Thread.Sleep(200); } } });
+                client.Login(IP, programs.BackOfficePort, "bob", "hunter2");
+                Assert.True(Next(statuses).StatusUp);
+                Assert.Equal(250000, client.QueryAccountBalance("TA2", 10000).Balance);
+            }
+            finally
+            {
+                Process.Start("kill", pid).WaitForExit();
+            }
+            // The service is no child of the test, so its end shows in /proc.
+            watch.Restart();
+            while (Directory.Exists("/proc/" + pid) && watch.ElapsedMilliseconds < 15000) Thread.Sleep(100);
+            Assert.False(Directory.Exists("/proc/" + pid));
+            WaitForLog(Path.Combine(dir, "logs"), "Service stopped.");
+        }
+    }
+}
