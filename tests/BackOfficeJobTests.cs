@@ -182,6 +182,12 @@ namespace BackOffice.Tests
                 backOffice = StartBackOffice(port, null, dir);
                 Assert.True(Next(statuses).StatusUp);
                 Assert.Equal(100000, client.QueryAccountBalance(Account, 10000).Balance);
+                // A pushed fill reaches the client once, however often the link came back.
+                var fills = new BlockingCollection<OutstandingFills>();
+                client.OutstandingFillsReceived += (s, e) => fills.Add(e);
+                backOffice.Process.StandardInput.WriteLine("TA2 HKFE HSI 202403 Sell 1 16400");
+                Assert.True(fills.TryTake(out _, 20000));
+                Assert.False(fills.TryTake(out _, 1000));
             }
             finally
             {

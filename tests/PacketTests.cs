@@ -35,6 +35,32 @@ namespace BackOffice.Tests
             Assert.Equal(category, Permission.WhichCategory(code));
         }
 
+        // The checks read the entry assembly, so each runs in a domain that has run a program.
+        [Theory]
+        [InlineData("stubs/BackOfficeServer", "BackOfficeServer.exe", true)]
+        [InlineData("examples/ClientExample", "ClientExample.exe", false)]
+        public void PermissionChecksLetOnlyABackOfficeProgramPassWithoutData(string project, string exe, bool backOffice)
+        {
+            var domain = AppDomain.CreateDomain(exe, null, AppDomain.CurrentDomain.SetupInformation);
+            // Without arguments the program prints its usage and returns.
+            domain.ExecuteAssembly(Path.Combine(ProgramsFixture.Output(project), exe));
+            domain.DoCallBack(CheckPermissions);
+            Assert.Equal(new[] { backOffice, backOffice, true, false }, (bool[])domain.GetData("checks"));
+            AppDomain.Unload(domain);
+        }
+
+        static void CheckPermissions()
+        {
+            var data = new byte[] { 1, 0 };
+            AppDomain.CurrentDomain.SetData("checks", new[]
+            {
+                Permission.GetHavePermission(null, (PermissionCode)0),
+                Permission.GetHavePermission(data, (PermissionCode)2),
+                Permission.GetHavePermission(data, (PermissionCode)0),
+                Permission.GetHavePermission(data, (PermissionCode)1),
+            });
+        }
+
         [Fact]
         public void LoginPacketPasswordsAndFeatures()
         {

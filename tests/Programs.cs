@@ -90,12 +90,17 @@ namespace BackOffice.Tests
         }
 
         /// <summary>
-        /// A copy of a project's output folder, built in the configuration of the tests.
+        /// A project's output folder, built in the configuration of the tests.
         /// </summary>
-        public static string CopyOutput(string project)
+        public static string Output(string project)
         {
             var bin = AppDomain.CurrentDomain.BaseDirectory.Substring(Path.Combine(Root, "tests").Length).Trim('/');
-            var from = Path.Combine(Root, project, bin);
+            return Path.Combine(Root, project, bin);
+        }
+
+        public static string CopyOutput(string project)
+        {
+            var from = Output(project);
             var to = Path.Combine(Copies, Guid.NewGuid().ToString("N"));
             foreach (var file in Directory.GetFiles(from, "*", SearchOption.AllDirectories))
             {

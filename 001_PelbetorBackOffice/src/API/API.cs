@@ -280,6 +280,8 @@ namespace Pelbetor.BackOffice.API
             {
               logonStatus.StatusUp = true;
               logonStatus.ErrorMessage = "";
+              // Each reconnect reports success again, so the handler is taken off before it is added.
+              backOfficeSocket.Connection.Packet -= onBackOfficeServerPortPacket;
               backOfficeSocket.Connection.Packet += onBackOfficeServerPortPacket;
             }
             else
