@@ -20,13 +20,10 @@ namespace BackOffice.Tests
         {
             int port = MessagePipeTests.FreePort();
             var server = new MessagePipeServer(IP, port, new TcpMessagePipe(IP, port));
-            var accepted = new BlockingCollection<MessagePipe.MessagePipe>();
-            server.ClientConnected += (s, e) => accepted.Add(e.Client);
             server.MessageReceived += (s, e) => { if (e.Message != null) onRequest((MessagePipe.MessagePipe)s, ProtoMessageWrapper.Parser.ParseFrom(e.Message)); };
             Assert.Null(server.StartListen());
             var client = new BackOfficeAPIClient(IP, port);
-            Assert.Null(client.Connect());
-            Assert.True(accepted.TryTake(out serverSide, 10000));
+            serverSide = MessagePipeTests.Connect(server, client.Connect);
             return client;
         }
 

@@ -1,7 +1,5 @@
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
-using System.Threading;
 using TradingPlatformCommons;
 using Xunit;
 
@@ -30,11 +28,7 @@ namespace BackOffice.Tests
 
             LanverelUtility.Log("timed line", LogLevel.ERROR);
             LanverelUtility.FlushLogWithInterval(50);
-            var watch = Stopwatch.StartNew();
-            while (!buffered.ToString().Contains("timed line") && watch.ElapsedMilliseconds < 5000)
-            {
-                Thread.Sleep(20);
-            }
+            MessagePipeTests.Eventually(() => buffered.ToString().Contains("timed line"), 5000);
             Assert.Contains("timed line", buffered.ToString());
         }
 

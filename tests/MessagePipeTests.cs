@@ -32,12 +32,20 @@ namespace BackOffice.Tests
             return task.Result;
         }
 
-        // Starts the server and connects one client; returns the server side of the connection.
-        static MessagePipe.MessagePipe Connect(MessagePipeServer server, MessagePipe.MessagePipe client)
+        // Polls until done or the time is up; tells whether it got done.
+        internal static bool Eventually(Func<bool> done, int ms = 20000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done() && watch.ElapsedMilliseconds < ms) Thread.Sleep(50);
+            return done();
+        }
+
+        // Connects one client to the started server; returns the server side of the connection.
+        internal static MessagePipe.MessagePipe Connect(MessagePipeServer server, Func<Exception> connect)
         {
             var accepted = new BlockingCollection<MessagePipe.MessagePipe>();
             server.ClientConnected += (s, e) => accepted.Add(e.Client);
-            Assert.Null(client.Connect());
+            Assert.Null(connect());
             Assert.True(accepted.TryTake(out var serverSide, 10000));
             return serverSide;
         }
@@ -54,7 +62,7 @@ namespace BackOffice.Tests
             Assert.Null(server.StartListen());
 
             var client = new TcpMessagePipe(IP, port) { SendHeartbeatMilliseconds = 50, SendTimeoutMilliseconds = 5000 };
-            var serverSide = Connect(server, client);
+            var serverSide = Connect(server, client.Connect);
             var disconnected = new CountdownEvent(2);
             client.Disconnected += (s, e) => disconnected.Signal();
             serverSide.Disconnected += (s, e) => disconnected.Signal();
@@ -83,8 +91,8 @@ namespace BackOffice.Tests
             Assert.Null(server.StartListen());
             var a = new TcpMessagePipe(IP, port);
             var b = new TcpMessagePipe(IP, port);
-            var atServerA = Connect(server, a);
-            var atServerB = Connect(server, b);
+            var atServerA = Connect(server, a.Connect);
+            var atServerB = Connect(server, b.Connect);
 
             server.AssignKeyToClient("a", atServerA);
             Assert.Same(atServerA, server.ClientFromKey("a"));
@@ -113,7 +121,7 @@ namespace BackOffice.Tests
             Assert.Null(server.StartListen());
 
             var client = new TcpSslMessagePipe(IP, port, "TestServer", Data("TestServer.cer"));
-            var serverSide = Connect(server, client);
+            var serverSide = Connect(server, client.Connect);
             client.Send(new byte[] { 4, 5 });
             Assert.True(received.TryTake(out var got, 10000));
             Assert.Equal(new byte[] { 4, 5 }, got);

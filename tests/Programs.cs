@@ -159,8 +159,7 @@ namespace BackOffice.Tests
                     loggedIn = Connect(Ports[7], statuses);
                     loggedIn.Login(IP, BackOfficePort, User, Password);
                     Assert.True(Next(statuses).StatusUp);
-                    var watch = Stopwatch.StartNew();
-                    while (loggedIn.QueryCommodities(10000).CommodityMap.Count == 0 && watch.ElapsedMilliseconds < 20000) Thread.Sleep(200);
+                    Eventually(() => loggedIn.QueryCommodities(10000).CommodityMap.Count > 0);
                 }
                 return loggedIn;
             }

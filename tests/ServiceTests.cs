@@ -21,19 +21,9 @@ namespace BackOffice.Tests
             this.programs = programs;
         }
 
-        static string WaitForLog(string dir, string text)
+        static void AssertLogged(string dir, string text)
         {
-            var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < 30000)
-            {
-                foreach (var file in Directory.Exists(dir) ? Directory.GetFiles(dir) : new string[0])
-                {
-                    var log = File.ReadAllText(file);
-                    if (log.Contains(text)) return log;
-                }
-                Thread.Sleep(200);
-            }
-            throw new TimeoutException(text + " not logged");
+            Assert.True(Eventually(() => Directory.Exists(dir) && Directory.GetFiles(dir).Any(file => File.ReadAllText(file).Contains(text)), 30000), text + " not logged");
         }
 
         [Fact]
@@ -47,7 +37,7 @@ namespace BackOffice.Tests
                 Assert.Equal("not logged in", Next(statuses).ErrorMessage);
                 client.Disconnect();
             }
-            WaitForLog(Path.Combine(programs.ApiDir, "logs"), "id = " + IP + ":" + programs.Ports[1] + ", loaded and will override the global setting, BackOfficeReconnectMilliseconds = 500");
+            AssertLogged(Path.Combine(programs.ApiDir, "logs"), "id = " + IP + ":" + programs.Ports[1] + ", loaded and will override the global setting, BackOfficeReconnectMilliseconds = 500");
         }
 
         [Fact]
@@ -90,8 +80,7 @@ namespace BackOffice.Tests
             var lockFile = Path.Combine(dir, "LOCK");
             var host = Process.Start(new ProcessStartInfo("mono-service", "-l:" + lockFile + " -d:" + dir + " " + Path.Combine(dir, "BackOfficeAPI.exe")) { UseShellExecute = false });
             host.WaitForExit();
-            var watch = Stopwatch.StartNew();
-            while (!File.Exists(lockFile) && watch.ElapsedMilliseconds < 10000) Thread.Sleep(100);
+            Eventually(() => File.Exists(lockFile), 10000);
             var pid = File.ReadAllText(lockFile).Trim();
             try
             {
@@ -106,10 +95,8 @@ namespace BackOffice.Tests
                 Process.Start("kill", pid).WaitForExit();
             }
             // The service is no child of the test, so its end shows in /proc.
-            watch.Restart();
-            while (Directory.Exists("/proc/" + pid) && watch.ElapsedMilliseconds < 15000) Thread.Sleep(100);
-            Assert.False(Directory.Exists("/proc/" + pid));
-            WaitForLog(Path.Combine(dir, "logs"), "Service stopped.");
+            Assert.True(Eventually(() => !Directory.Exists("/proc/" + pid), 15000));
+            AssertLogged(Path.Combine(dir, "logs"), "Service stopped.");
         }
     }
 }
