@@ -78,10 +78,13 @@ namespace BackOffice.Tests
             int port = FreePort();
             WriteSettings(dir, "<Listening_Port>" + port + "</Listening_Port>");
             var lockFile = Path.Combine(dir, "LOCK");
-            var host = Process.Start(new ProcessStartInfo("mono-service", "-l:" + lockFile + " -d:" + dir + " " + Path.Combine(dir, "BackOfficeAPI.exe")) { UseShellExecute = false });
-            host.WaitForExit();
+            // --no-daemon keeps the service a child of the test, its errors on the test's pipe.
+            var host = Process.Start(new ProcessStartInfo("mono-service", "--no-daemon -l:" + lockFile + " -d:" + dir + " " + Path.Combine(dir, "BackOfficeAPI.exe"))
+            {
+                UseShellExecute = false,
+                RedirectStandardError = true,
+            });
             Eventually(() => File.Exists(lockFile), 10000);
-            var pid = File.ReadAllText(lockFile).Trim();
             try
             {
                 var statuses = new BlockingCollection<LogonStatus>();
@@ -89,13 +92,16 @@ namespace BackOffice.Tests
                 client.Login(IP, programs.BackOfficePort, "bob", "hunter2");
                 Assert.True(Next(statuses).StatusUp);
                 Assert.Equal(250000, client.QueryAccountBalance("TA2", 10000).Balance);
+                client.Logout();
+                while (Next(statuses).ErrorMessage != "Logged out") { }
+                client.Disconnect();
             }
             finally
             {
-                Process.Start("kill", pid).WaitForExit();
+                Process.Start("kill", File.ReadAllText(lockFile).Trim()).WaitForExit();
             }
-            // The service is no child of the test, so its end shows in /proc.
-            Assert.True(Eventually(() => !Directory.Exists("/proc/" + pid), 15000));
+            Assert.True(host.WaitForExit(15000));
+            Assert.DoesNotContain("Unhandled Exception", host.StandardError.ReadToEnd());
             AssertLogged(Path.Combine(dir, "logs"), "Service stopped.");
         }
     }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Concurrent;
+using System.Net.Sockets;
 using System.Threading;
 
 namespace MessagePipe
@@ -131,7 +132,9 @@ namespace MessagePipe
         {
             while (this.Listener.State == SocketState.Listening)
             {
-                MessagePipe client = this.Listener.Accept(); ;
+                MessagePipe client;
+                try { client = this.Listener.Accept(); }
+                catch (SocketException) { break; } // StopListen has stopped the listener
 
 
                 if (this.SendTimeoutMilliseconds > 0)
