@@ -54,14 +54,7 @@ namespace BackOffice.Tests
             var status = Next(statuses);
             Assert.True(status.StatusUp);
             Assert.Equal("bob", status.Username);
-            client.Logout();
-            // The dropped link may report itself first, also down.
-            do
-            {
-                status = Next(statuses);
-                Assert.False(status.StatusUp);
-            }
-            while (status.ErrorMessage != "Logged out");
+            LogOut(client, statuses);
             client.Disconnect();
         }
 

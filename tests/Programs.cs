@@ -146,6 +146,22 @@ namespace BackOffice.Tests
         }
 
         /// <summary>
+        /// Logs the client out and takes its statuses up to "Logged out". The dropped link may
+        /// report itself first, also down.
+        /// </summary>
+        public static void LogOut(BackOfficeAPIClient client, BlockingCollection<LogonStatus> statuses)
+        {
+            client.Logout();
+            LogonStatus status;
+            do
+            {
+                status = Next(statuses);
+                Assert.False(status.StatusUp);
+            }
+            while (status.ErrorMessage != "Logged out");
+        }
+
+        /// <summary>
         /// A client logged in through the session of Ports[7], once the heartbeat has brought the
         /// reference data.
         /// </summary>

@@ -92,8 +92,7 @@ namespace BackOffice.Tests
                 client.Login(IP, programs.BackOfficePort, "bob", "hunter2");
                 Assert.True(Next(statuses).StatusUp);
                 Assert.Equal(250000, client.QueryAccountBalance("TA2", 10000).Balance);
-                client.Logout();
-                while (Next(statuses).ErrorMessage != "Logged out") { }
+                LogOut(client, statuses);
                 client.Disconnect();
             }
             finally
