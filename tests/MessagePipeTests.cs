@@ -16,13 +16,19 @@ namespace BackOffice.Tests
     {
         internal const string IP = "127.0.0.1";
 
+        static readonly ConcurrentDictionary<int, bool> HandedOut = new ConcurrentDictionary<int, bool>();
+
+        // A port free now. The system may offer a released port again, so none is handed out twice.
         internal static int FreePort()
         {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
+            while (true)
+            {
+                var l = new TcpListener(IPAddress.Loopback, 0);
+                l.Start();
+                int port = ((IPEndPoint)l.LocalEndpoint).Port;
+                l.Stop();
+                if (HandedOut.TryAdd(port, true)) return port;
+            }
         }
 
         internal static T Within<T>(Func<T> f, int ms = 10000)

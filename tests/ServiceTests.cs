@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using Pelbetor.BackOffice.API;
 using Pelbetor.BackOffice.API.Proto;
 using Xunit;
 using static BackOffice.Tests.MessagePipeTests;
@@ -43,10 +44,16 @@ namespace BackOffice.Tests
         [Fact]
         public void SecondClientOnASessionIsClosedAtOnce()
         {
-            var first = Connect(programs.Ports[2]);
-            var second = Connect(programs.Ports[2]);
+            var statuses = new BlockingCollection<LogonStatus>();
+            var first = Connect(programs.Ports[2], statuses);
+            // A reply shows that the service has taken the first pipe as its client.
+            first.QueryLogonStatus();
+            Next(statuses);
+            // The handler goes on before Connect, since the service may close the pipe at once.
+            var second = new BackOfficeAPIClient(IP, programs.Ports[2]);
             var closed = new ManualResetEventSlim();
             second.Disconnected += (s, e) => closed.Set();
+            Assert.Null(second.Connect());
             Assert.True(closed.Wait(10000));
             first.Disconnect();
         }
