@@ -28,6 +28,8 @@ namespace BackOffice.Tests
             Assert.Empty(Compressor.Unpack<string, object>(foreign));
             // A packed object that is not a List of T unpacks to nothing, too.
             Assert.Empty(Compressor.Unpack<string, object>(Compressor.Pack("a")));
+            // Nor does a type that packets are not made of.
+            Assert.Null(Compressor.Unpack(Compressor.Pack(new System.Version(1, 2))));
         }
     }
 }

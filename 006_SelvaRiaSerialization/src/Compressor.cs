@@ -9,7 +9,7 @@ namespace SelvaRia.Serialization
 {
     public class Compressor
     {
-        private static BinaryFormatter _formatter = new BinaryFormatter();
+        private static BinaryFormatter _formatter = new BinaryFormatter { Binder = new KnownTypesBinder() };
 
         /// <summary>
         /// Compresses a byte array using a GZipStream
@@ -64,7 +64,10 @@ namespace SelvaRia.Serialization
                     memoryStream.Write(gzBuffer, 4, gzBuffer.Length - 4);
                     memoryStream.Position = 0;
                     GZipStream gZipStream = new GZipStream((Stream)memoryStream, CompressionMode.Decompress);
-                    gZipStream.Read(buffer, 0, buffer.Length);
+                    // Read may return fewer bytes than asked, so it is repeated until the buffer is full.
+                    int read, total = 0;
+                    while (total < buffer.Length && (read = gZipStream.Read(buffer, total, buffer.Length - total)) > 0)
+                        total += read;
                     gZipStream.Close();
                 }
 

@@ -4,6 +4,7 @@ using Pelbetor.BackOffice.Net.Packet;
 using System.IO;
 using System.Net.Sockets;
 using System.Runtime.Serialization.Formatters.Binary;
+using SelvaRia.Serialization;
 using TradingPlatformCommons;
 
 namespace Pelbetor.BackOffice.Net
@@ -122,7 +123,7 @@ namespace Pelbetor.BackOffice.Net
             MonitorProcess.Start();
         }
 
-        BinaryFormatter _formatter = new BinaryFormatter();
+        BinaryFormatter _formatter = new BinaryFormatter { Binder = new KnownTypesBinder() };
         public SocketReciever(StateObject stateObject)
         {
             if (isTMSServer)
