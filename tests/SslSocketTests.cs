@@ -46,6 +46,8 @@ namespace BackOffice.Tests
             var client = new SslSocket();
             client.Connect(IP, port, "TestServer", X509Certificate.CreateFromCertFile(Data("TestServer.cer")));
             AssertEcho(client);
+            // Connecting again where nothing listens fails, whatever the earlier connection was.
+            Assert.Throws<SocketException>(() => client.Connect(IP, FreePort(), "TestServer", X509Certificate.CreateFromCertFile(Data("TestServer.cer"))));
 
             StartServer(out port);
             Assert.Throws<SocketException>(() =>

@@ -142,6 +142,7 @@ namespace SelvaRia.SSLNet {
             System.Threading.WaitCallback callback = delegate(object obj) {
                 try {
                     Close();
+                    _stream = null;
                     if (!UseProxy) {
                         _tcpClient = new TcpClient(hostname, port);
                         Trace.WriteLine ("SSLSocket: connected to " + hostname + ":" + port);
@@ -264,6 +265,7 @@ namespace SelvaRia.SSLNet {
                             Exception x = ex.InnerException;
                             sslStream.Close();
                             Close();
+                            callback(null);
                         }
                     }), null);
             }
@@ -271,6 +273,7 @@ namespace SelvaRia.SSLNet {
                 Exception x = ex.InnerException;
                 sslStream.Close();
                 Close();
+                callback(null);
             }
         }
 
@@ -329,7 +332,7 @@ namespace SelvaRia.SSLNet {
                         }
                         try {
                             _clientCertificate = X509Certificate.CreateFromCertFile(_clientCertFileName);
-                            if (certificate.Equals(_clientCertificate)) {
+                            if (certificate.GetRawCertDataString() == _clientCertificate.GetRawCertDataString()) {
                                 return true;
                             }
                         }
@@ -363,7 +366,7 @@ namespace SelvaRia.SSLNet {
                             string x = status.Status.ToString();
                         }
                         try {
-                            if (certificate.Equals(_serverCertificate)) {
+                            if (certificate.GetRawCertDataString() == _serverCertificate.GetRawCertDataString()) {
                                 Trace.WriteLine("SSLSocket: server certificate verified.");
                                 return true;
                             }

@@ -169,6 +169,11 @@ namespace BackOfficeServer
             Print($"{conn.Remote} connected");
             socket.BeginAuthenticateAsServer(_ =>
             {
+                if (!socket.Connected)
+                {
+                    Print($"{conn.Remote} failed the TLS handshake");
+                    return;
+                }
                 lock (connections) { connections.Add(conn); }
                 var receiver = new SocketReciever(new StateObject(conn));
                 receiver.Request += (s, e) => Handle(conn, e.Request);
