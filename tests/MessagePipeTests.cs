@@ -101,6 +101,8 @@ namespace BackOffice.Tests
             var atServerB = Connect(server, b.Connect);
 
             server.AssignKeyToClient("a", atServerA);
+            // A key already held stays with its client.
+            server.AssignKeyToClient("a", atServerB);
             Assert.Same(atServerA, server.ClientFromKey("a"));
             Assert.Null(server.ClientFromKey("b"));
 
@@ -109,6 +111,12 @@ namespace BackOffice.Tests
             Assert.Equal(new byte[] { 7 }, Within(() => a.Read()));
             Assert.Equal(new byte[] { 9 }, Within(() => a.Read()));
             Assert.Equal(new byte[] { 9 }, Within(() => b.Read()));
+
+            var goneB = new ManualResetEventSlim();
+            atServerB.Disconnected += (s, e) => goneB.Set();
+            b.Disconnect();
+            Assert.True(goneB.Wait(10000));
+            Assert.Same(atServerA, server.ClientFromKey("a"));
 
             var gone = new ManualResetEventSlim();
             atServerA.Disconnected += (s, e) => gone.Set();
@@ -125,6 +133,18 @@ namespace BackOffice.Tests
             var received = new BlockingCollection<byte[]>();
             server.MessageReceived += (s, e) => { if (e.Message != null) received.Add(e.Message); };
             Assert.Null(server.StartListen());
+
+            // A client that speaks no TLS is handed on disconnected once its handshake fails.
+            var failed = new BlockingCollection<MessagePipe.MessagePipe>();
+            EventHandler<ClientConnectedEventArgs> onFailed = (s, e) => failed.Add(e.Client);
+            server.ClientConnected += onFailed;
+            using (var plain = new TcpClient(IP, port))
+            {
+                plain.GetStream().Write(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, 0, 8);
+                Assert.True(failed.TryTake(out var notReady, 10000));
+                Assert.False(notReady.Connected);
+            }
+            server.ClientConnected -= onFailed;
 
             var client = new TcpSslMessagePipe(IP, port, "TestServer", Data("TestServer.cer"));
             var serverSide = Connect(server, client.Connect);

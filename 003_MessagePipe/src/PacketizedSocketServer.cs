@@ -82,8 +82,9 @@ namespace MessagePipe
 
         public void AssignKeyToClient(object key, MessagePipe client)
         {
-            this.Key2Clients.TryAdd(key, client);
-            this.Clients2Key.TryAdd(client, key);
+            // A key already held by another client stays with that client.
+            if (this.Key2Clients.TryAdd(key, client))
+                this.Clients2Key.TryAdd(client, key);
         }
 
         public void BroadCast(byte[] message)

@@ -214,8 +214,9 @@ namespace MessagePipe
 
             AsyncCallback callback = new AsyncCallback((IAsyncResult ar1) =>
             {
-                
-                sslSocket = this.sslSocket.EndAccept(ar1);
+                // A stopped listener or a failed accept leaves sslSocket null.
+                try { sslSocket = this.sslSocket.EndAccept(ar1); }
+                catch (Exception) { }
                 hasConnected.Set();
                 return;
             });
@@ -223,6 +224,8 @@ namespace MessagePipe
             this.sslSocket.BeginAccept(callback, null);
 
             hasConnected.WaitOne();
+            if (sslSocket == null)
+                throw new SocketException((int)SocketError.Interrupted);
 
             TcpSslMessagePipe ret = new TcpSslMessagePipe(this.IP, this.Port, this.ServerCertificateName, 
                 ServerCertFileName,this.ClientCertificateRequired
@@ -237,15 +240,22 @@ namespace MessagePipe
             State = SocketState.GettingReady;
             ManualResetEvent hasReady = new ManualResetEvent(false);
             
+            // Called back on success and on a failed handshake; only an authenticated stream is read.
             this.sslSocket.BeginAuthenticateAsServer(new AsyncCallback(
                 (IAsyncResult o) =>
                 {
-                    this.StartThread();
+                    if (this.sslSocket.Connected)
+                        this.StartThread();
 
                     hasReady.Set();
                     
                 }));
             hasReady.WaitOne();
+            if (!this.Connected)
+            {
+                this.Disconnect("TLS handshake failed");
+                return;
+            }
             var x = this.RemoteID;//Refresh LastRemoteID
 
             State = SocketState.Ready;
