@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Globalization;
 using Google.Protobuf;
 using MessagePipe;
 using Pelbetor.BackOffice.API;
@@ -13,6 +14,9 @@ namespace BackOffice.Tests
     public class ClientTests
     {
         const string IP = MessagePipeTests.IP;
+
+        // A wrapper whose only field, number 2047, is in no packet case.
+        internal static readonly byte[] UnknownPacket = { 0xF8, 0x7F, 1 };
 
         // A MessagePipeServer plays the API; onRequest gets the server side of the connection
         // and each wrapper the client sends.
@@ -34,6 +38,9 @@ namespace BackOffice.Tests
             // The server answers each query with a message of the query's type.
             var client = Connect((pipe, w) => { sent.Add(w.PacketCase); pipe.Send(w.ToByteArray()); }, out _);
             var start = new DateTime(2024, 1, 2, 3, 4, 5);
+            // The dates go out in the Gregorian calendar, whatever the culture's own calendar.
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("th-TH");
             Assert.Equal("T1", client.QueryAccountBalance("T1", 10000).TraderAccount);
             Assert.NotNull(client.QueryAccounts(10000));
             Assert.NotNull(client.QueryContracts(10000));
@@ -46,6 +53,7 @@ namespace BackOffice.Tests
             Assert.Equal("T1", client.QueryUserCommodities("T1", 10000).TraderAccount);
             Assert.Equal(new[] { Case.AccountBalance, Case.Accounts, Case.Contracts, Case.Commodities, Case.ExchangeRates, Case.HistoryFills,
                 Case.HistoryOrders, Case.HistoryPositions, Case.HistoryUserAccounts, Case.UserCommodities }, sent.ToArray());
+            CultureInfo.CurrentCulture = culture;
         }
 
         [Fact]
@@ -56,6 +64,8 @@ namespace BackOffice.Tests
             var fills = new BlockingCollection<OutstandingFills>();
             client.LogonStatusReceived += (s, e) => status.Add(e);
             client.OutstandingFillsReceived += (s, e) => fills.Add(e);
+            // A wrapper holding only a field this client does not know is skipped.
+            serverSide.Send(UnknownPacket);
             serverSide.Send(new ProtoMessageWrapper { LogonStatus = new LogonStatus { StatusUp = true } }.ToByteArray());
             serverSide.Send(new ProtoMessageWrapper { OutstandingFills = new OutstandingFills { Fills = { new Fill { FillID = "F1" } } } }.ToByteArray());
             Assert.True(status.TryTake(out var up, 10000) && up.StatusUp);

@@ -4,6 +4,7 @@ using Pelbetor.BackOffice.API.Proto;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Net.Sockets;
 using System.Threading;
 
@@ -163,7 +164,7 @@ namespace Pelbetor.BackOffice.API
             // Sent as text with second precision, for example "yyyyMMdd HHmmss" gives 8 date
             // digits, a space and 6 digits of 24-hour time. Fractions of a second and DateTimeKind
             // are dropped.
-            Send(new HistoryFills() { Start = start.ToString(DateTimeFormat), End = end.ToString(DateTimeFormat) });
+            Send(new HistoryFills() { Start = start.ToString(DateTimeFormat, CultureInfo.InvariantCulture), End = end.ToString(DateTimeFormat, CultureInfo.InvariantCulture) });
             return WaitForNext<HistoryFills>(millisecondsTimeout);
         }
 
@@ -174,7 +175,7 @@ namespace Pelbetor.BackOffice.API
                 ErrorReceived(this, "for history queries, the end time must be later than the start time");
                 return null;
             }
-            Send(new HistoryOrders() { Start = start.ToString(DateTimeFormat), End = end.ToString(DateTimeFormat) });
+            Send(new HistoryOrders() { Start = start.ToString(DateTimeFormat, CultureInfo.InvariantCulture), End = end.ToString(DateTimeFormat, CultureInfo.InvariantCulture) });
             return WaitForNext<HistoryOrders>(millisecondsTimeout);
         }
 
@@ -185,7 +186,7 @@ namespace Pelbetor.BackOffice.API
                 ErrorReceived(this, "for history queries, the end time must be later than the start time");
                 return null;
             }
-            Send(new HistoryPositions() { Start = start.ToString(DateTimeFormat), End = end.ToString(DateTimeFormat) });
+            Send(new HistoryPositions() { Start = start.ToString(DateTimeFormat, CultureInfo.InvariantCulture), End = end.ToString(DateTimeFormat, CultureInfo.InvariantCulture) });
             return WaitForNext<HistoryPositions>(millisecondsTimeout);
         }
 
@@ -196,7 +197,7 @@ namespace Pelbetor.BackOffice.API
                 ErrorReceived(this, "for history queries, the end time must be later than the start time");
                 return null;
             }
-            Send(new HistoryUserAccounts() { Start = start.ToString(DateTimeFormat), End = end.ToString(DateTimeFormat) });
+            Send(new HistoryUserAccounts() { Start = start.ToString(DateTimeFormat, CultureInfo.InvariantCulture), End = end.ToString(DateTimeFormat, CultureInfo.InvariantCulture) });
             return WaitForNext<HistoryUserAccounts>(millisecondsTimeout);
         }
 
@@ -265,7 +266,7 @@ namespace Pelbetor.BackOffice.API
                     }
 
                     IMessage msg;
-                    // Any parse or unwrap failure ends the connection, and the thread exits.
+                    // Any parse or unwrap exception ends the connection, and the thread exits.
                     try
                     {
                         var wrapper = ProtoMessageWrapper.Parser.ParseFrom(bytes);
@@ -275,6 +276,11 @@ namespace Pelbetor.BackOffice.API
                     {
                         Disconnect();
                         return;
+                    }
+                    // A wrapper with no packet this client knows is skipped.
+                    if (msg == null)
+                    {
+                        continue;
                     }
 
                     var msgType = msg.GetType();
@@ -415,8 +421,8 @@ namespace Pelbetor.BackOffice.API
         }
 
         /// <summary>
-        /// No culture-specific separators appear in the pattern, so only digits and one space are
-        /// produced.
+        /// No culture-specific separators appear in the pattern, so with the invariant culture's
+        /// calendar only digits and one space are produced.
         /// </summary>
         private const string DateTimeFormat = "yyyyMMdd HHmmss";
 
