@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Concurrent;
 using System.Linq;
+using Google.Protobuf;
+using MessagePipe;
 using Pelbetor.BackOffice.API.Proto;
 using Xunit;
 using static BackOffice.Tests.MessagePipeTests;
@@ -33,12 +35,15 @@ namespace BackOffice.Tests
             Assert.Contains("No_Such_User", Next(statuses).ErrorMessage);
 
             int port = FreePort();
-            using (StartBackOffice(port, data => data.Replace("\"Version\": \"1.0.0\"", "\"Version\": \"2.0.0\"")))
+            using (var backOffice = StartBackOffice(port, data => data.Replace("\"Version\": \"1.0.0\"", "\"Version\": \"2.0.0\"")))
             {
                 client.Login(IP, port, User, Password);
                 var refused = Next(statuses);
                 Assert.False(refused.StatusUp);
                 Assert.Contains("Version_Incompatible", refused.ErrorMessage);
+                // A new login gives up the connection that the refused one left open.
+                client.Login(IP, port, User, Password);
+                backOffice.WaitFor(line => line.EndsWith(" disconnected"));
             }
             client.Disconnect();
         }
@@ -64,6 +69,25 @@ namespace BackOffice.Tests
             var balance = programs.LoggedIn.QueryAccountBalance(Account, 10000);
             Assert.Equal(100000, balance.Balance);
             Assert.Equal(5000, balance.Margins["USD"]);
+        }
+
+        [Fact]
+        public void TenQueriesAtOnceAreAllAnswered()
+        {
+            // Through a pipe of its own, so that all ten go out before any reply comes.
+            var pipe = new TcpMessagePipe(IP, programs.Ports[8]);
+            Assert.Null(pipe.Connect());
+            pipe.Send(new ProtoMessageWrapper { Login = new Login { IP = IP, Port = programs.BackOfficePort, Username = User, Password = Password } }.ToByteArray());
+            Assert.True(ProtoMessageWrapper.Parser.ParseFrom(Within(() => pipe.Read(), 20000)).LogonStatus.StatusUp);
+            for (int i = 0; i < 10; i++)
+            {
+                pipe.Send(new ProtoMessageWrapper { AccountBalance = new AccountBalance { TraderAccount = Account } }.ToByteArray());
+            }
+            for (int i = 0; i < 10; i++)
+            {
+                Assert.Equal(100000, ProtoMessageWrapper.Parser.ParseFrom(Within(() => pipe.Read())).AccountBalance.Balance);
+            }
+            pipe.Disconnect();
         }
 
         [Fact]

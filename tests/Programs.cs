@@ -61,7 +61,7 @@ namespace BackOffice.Tests
         public readonly int BackOfficePort = FreePort();
         public readonly Running BackOffice;
         public readonly string ApiDir = CopyOutput("010_StartAsConsole");
-        public readonly int[] Ports = Enumerable.Range(0, 8).Select(i => FreePort()).ToArray();
+        public readonly int[] Ports = Enumerable.Range(0, 10).Select(i => FreePort()).ToArray();
         public readonly Running Api;
         // The session of Ports[1] overrides the global values.
         public const string Overrides = "<SendHeartbeatMilliseconds>1000</SendHeartbeatMilliseconds>"

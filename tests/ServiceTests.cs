@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using Google.Protobuf;
 using Pelbetor.BackOffice.API;
 using Pelbetor.BackOffice.API.Proto;
 using Xunit;
@@ -56,6 +57,17 @@ namespace BackOffice.Tests
             Assert.Null(second.Connect());
             Assert.True(closed.Wait(10000));
             first.Disconnect();
+        }
+
+        [Fact]
+        public void AMessageWithNoKnownPacketIsDropped()
+        {
+            var pipe = new MessagePipe.TcpMessagePipe(IP, programs.Ports[9]);
+            Assert.Null(pipe.Connect());
+            pipe.Send(ClientTests.UnknownPacket);
+            pipe.Send(new ProtoMessageWrapper { LogonStatus = new LogonStatus() }.ToByteArray());
+            Assert.Equal("not logged in", ProtoMessageWrapper.Parser.ParseFrom(Within(() => pipe.Read())).LogonStatus.ErrorMessage);
+            pipe.Disconnect();
         }
 
         [Fact]

@@ -120,9 +120,15 @@ namespace Pelbetor.BackOffice.API
     /// <summary>
     /// Passed to the back-office connection as its disconnect handler. It reports StatusUp false to
     /// the client. If the login did not ask for auto-reconnect, it also stops the reconnect loop.
+    /// A connection that a later login has replaced is ignored.
     /// </summary>
     private void OnBOSocketDisconnected(object sender, EventArgs args)
     {
+      var socket = backOfficeSocket;
+      if (socket != null && ((DisconnectEventArgs)args).Connection != socket.Connection.MyProxyConnection)
+      {
+        return;
+      }
       lock (loginStatusLock)
       {
         if (BO_loginStatus != null)
@@ -186,6 +192,10 @@ namespace Pelbetor.BackOffice.API
       {
         return;  //do nothing if fails to parse
       }
+      if (message == null)
+      {
+        return;  //nor if no known packet is set
+      }
       Log($"{message.GetType().Name} packet received", LogLevel.Information);
 
       //login
@@ -225,9 +235,15 @@ namespace Pelbetor.BackOffice.API
         LogonStatus logonStatus = login.ToLogonStatus();
 
         //create new connection
+        var earlierSocket = backOfficeSocket;
         backOfficeSocket = new BackOfficeSocket(
             login.IP, login.Port, login.Username, login.Password, "",
              OnBOSocketDisconnected, this);
+        // The connection of an earlier login, down or reconnecting, is given up.
+        if (earlierSocket != null)
+        {
+          earlierSocket.Disconnect();
+        }
 
         //Syncing thread variables
         AutoResetEvent hasLoginResult = new AutoResetEvent(false);

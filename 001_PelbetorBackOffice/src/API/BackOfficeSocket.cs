@@ -101,11 +101,16 @@ namespace Pelbetor.BackOffice.API
     }
     /// <summary>
     /// Stopped ends the reconnect loop at its next check, so no new connection is attempted after
-    /// the proxy is closed.
+    /// the proxy is closed. The heartbeat and dispatch threads are told to stop as well.
     /// </summary>
     public void Disconnect()
     {
       Stopped = true ;
+      foreach (var thrd in ThreadsRunning.Keys)
+      {
+        ThreadsRunning[thrd] = false;
+      }
+      doneOneQuery.Set();
 
       if (Connection != null && Connection.MyProxyConnection != null)
       {
@@ -115,20 +120,20 @@ namespace Pelbetor.BackOffice.API
       Log("Stopped", LogLevel.Verbose);
     }
     /// <summary>
-    /// Up to MaxQueries requests go straight out. Further ones wait in queuedTasks and are released
-    /// one at a time as earlier requests finish and signal doneOneQuery.
+    /// Up to MaxQueries requests go straight out. Further ones wait in queuedTasks, uncounted, and
+    /// are released as earlier requests finish and signal doneOneQuery.
     /// </summary>
     public void SendRequestAsync(IPacket packet, RequestCallbackHandler handler)
     {
-      if (queryCounter < MaxQueries)
+      if (Interlocked.Increment(ref queryCounter) <= MaxQueries)
       {
-        Interlocked.Increment(ref queryCounter);
         DoSendRequestAsync(packet, handler);
       }
       else  // Queue task to prevent been kicked out by BackOffice server due to excessing query
       {
-        Interlocked.Increment(ref queryCounter);
+        Interlocked.Decrement(ref queryCounter);
         queuedTasks.Enqueue(new SendRequestTask(packet, handler));
+        doneOneQuery.Set();
       }
     }
     #endregion
@@ -275,8 +280,9 @@ namespace Pelbetor.BackOffice.API
       ThreadsRunning.TryRemove(Thread.CurrentThread, out temp);
     }
     /// <summary>
-    /// Wakes each time a request finishes and sends at most one queued request per wake-up. The
-    /// check after the wait lets a worker flagged as stale exit without sending.
+    /// Wakes each time a request finishes or is queued and sends queued requests while fewer than
+    /// MaxQueries are in flight. A worker flagged as stale passes the signal on to the current one
+    /// and exits without sending.
     /// </summary>
     private void QueuedTaskThreadProc()
     {
@@ -287,16 +293,23 @@ namespace Pelbetor.BackOffice.API
         doneOneQuery.WaitOne();
         if (!ThreadsRunning[Thread.CurrentThread])
         {
+          doneOneQuery.Set();
           break;
         }
-        if (queryCounter < MaxQueries && queuedTasks.Count > 0)
+        while (queuedTasks.Count > 0)
         {
-          if (queuedTasks.TryDequeue(out SendRequestTask task))
+          if (Interlocked.Increment(ref queryCounter) > MaxQueries)
           {
-            if (task != null)
-            {
-              DoSendRequestAsync(task.Packet, task.Handler);
-            }
+            Interlocked.Decrement(ref queryCounter);
+            break;
+          }
+          if (queuedTasks.TryDequeue(out SendRequestTask task) && task != null)
+          {
+            DoSendRequestAsync(task.Packet, task.Handler);
+          }
+          else
+          {
+            Interlocked.Decrement(ref queryCounter);
           }
         }
       }

@@ -104,7 +104,7 @@ namespace Pelbetor.BackOffice.API
       {
         Username = username,
         Password = password,
-        NewPassword = null,
+        NewPassword = newPassword,
         Version = ConfigurationSettings.AppSettings["Version"]
       };
 

@@ -90,14 +90,13 @@ namespace Pelbetor.BackOffice.API
         }
 
         /// <summary>
-        /// Outbound format with milliseconds, e.g. 9:30:05 and 250 ms give "... 09:30:05.250". No
-        /// culture is passed, so ':' follows the current culture's time separator. This differs
-        /// from the inbound "yyyyMMdd HHmmss" that ToDateTime accepts, so these strings don't parse
-        /// back through it.
+        /// Outbound format with milliseconds, e.g. 9:30:05 and 250 ms give "... 09:30:05.250", in
+        /// the invariant culture's calendar and separators. This differs from the inbound
+        /// "yyyyMMdd HHmmss" that ToDateTime accepts, so these strings don't parse back through it.
         /// </summary>
         public static string ToString(DateTime dateTime)
         {
-            return dateTime.ToString("yyyy-MM-dd HH:mm:ss.fff");
+            return dateTime.ToString("yyyy-MM-dd HH:mm:ss.fff", CultureInfo.InvariantCulture);
         }
 
         private const string DateTimeFormat = "yyyyMMdd HHmmss";
@@ -366,6 +365,7 @@ namespace Pelbetor.BackOffice.API
                         {
                             payLoad += read;
                         }
+                        decompress.Close();
                         // Only type 1 blocks carry commodities. Type 0 blocks are read by the
                         // exchange-rate branch.
                         if (crd.Type != 1) continue;
@@ -438,6 +438,7 @@ namespace Pelbetor.BackOffice.API
                         {
                             payLoad += read;
                         }
+                        decompress.Close();
                         // Only type 0 blocks carry exchange rates. Type 1 blocks hold commodities.
                         if (crd.Type != 0) continue;
 
