@@ -135,16 +135,16 @@ namespace BackOffice.Tests
             Assert.Null(server.StartListen());
 
             // A client that speaks no TLS is handed on disconnected once its handshake fails.
-            var failed = new BlockingCollection<MessagePipe.MessagePipe>();
-            EventHandler<ClientConnectedEventArgs> onFailed = (s, e) => failed.Add(e.Client);
-            server.ClientConnected += onFailed;
-            using (var plain = new TcpClient(IP, port))
+            using (var plain = new TcpClient())
             {
-                plain.GetStream().Write(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, 0, 8);
-                Assert.True(failed.TryTake(out var notReady, 10000));
+                var notReady = Connect(server, () =>
+                {
+                    plain.Connect(IP, port);
+                    plain.GetStream().Write(new byte[] { 1, 2, 3, 4, 5, 6, 7, 8 }, 0, 8);
+                    return null;
+                });
                 Assert.False(notReady.Connected);
             }
-            server.ClientConnected -= onFailed;
 
             var client = new TcpSslMessagePipe(IP, port, "TestServer", Data("TestServer.cer"));
             var serverSide = Connect(server, client.Connect);
