@@ -60,7 +60,7 @@ namespace BackOffice.Tests
         public const string User = "alice", Password = "secret", Account = "TA1";
         public readonly int BackOfficePort = FreePort();
         public readonly Running BackOffice;
-        public readonly string ApiDir = CopyOutput("010_StartAsConsole");
+        public readonly string ApiDir = CopyOutput("StartAsConsole");
         public readonly int[] Ports = Enumerable.Range(0, 10).Select(i => FreePort()).ToArray();
         public readonly Running Api;
         // The session of Ports[1] overrides the global values.

@@ -93,7 +93,7 @@ namespace BackOffice.Tests
         [Fact]
         public void ServiceUnderMonoServiceServesAndStops()
         {
-            var dir = CopyOutput("004_BackOfficeAPI");
+            var dir = CopyOutput("BackOfficeAPI");
             int port = FreePort();
             WriteSettings(dir, "<Listening_Port>" + port + "</Listening_Port>");
             var lockFile = Path.Combine(dir, "LOCK");
