@@ -15,15 +15,15 @@ namespace BackOffice.Tests
             LanverelUtility.AddLogger(direct, LogLevel.INFO, false, true);
             LanverelUtility.AddLogger(buffered, LogLevel.WARN, true, false);
 
-            LanverelUtility.Log("debug line", LogLevel.Debug);
-            LanverelUtility.Log("info line", LogLevel.Information);
-            LanverelUtility.Log("fatal line", LogLevel.FATAL);
+            LanverelUtility.Log("debug line", LogLevel.DEBUG);
+            LanverelUtility.Log("info line", LogLevel.INFO);
+            LanverelUtility.Log("error line", LogLevel.ERROR);
             Assert.DoesNotContain("debug line", direct.ToString());
             Assert.Matches(@"\d\d:\d\d:\d\d\.\d{3} \[\w+\] info line", direct.ToString());
             Assert.Equal("", buffered.ToString());
 
             LanverelUtility.FlushLog();
-            Assert.Contains("fatal line", buffered.ToString());
+            Assert.Contains("error line", buffered.ToString());
             Assert.DoesNotContain("info line", buffered.ToString());
 
             LanverelUtility.Log("timed line", LogLevel.ERROR);

@@ -62,8 +62,8 @@ namespace BackOfficeAPI
             myWriter.WriteLine("started in directory: " + Directory.GetCurrentDirectory());
             LanverelUtility.AddLogger(myWriter, logLevel, true, false);
             LanverelUtility.FlushLogWithInterval(10000);
-            LanverelUtility.Log("Starting BackOffice API...", LogLevel.Debug);
-            LanverelUtility.Log("Reading global settings...", LogLevel.Debug);
+            LanverelUtility.Log("Starting BackOffice API...", LogLevel.DEBUG);
+            LanverelUtility.Log("Reading global settings...", LogLevel.DEBUG);
 
             // Every value read below is optional. A missing or non-integer entry is logged, and
             // the SessionSetting default stays.
@@ -72,71 +72,71 @@ namespace BackOfficeAPI
             try
             {
                 globalSetting.NoHeartbeatTimeoutMilliseconds = int.Parse(tempSetting["NoHeartbeatTimeoutMilliseconds"]);
-                LanverelUtility.Log("[global settings] loaded NoHeartbeatTimeoutMilliseconds = " + globalSetting.NoHeartbeatTimeoutMilliseconds, LogLevel.Info);
+                LanverelUtility.Log("[global settings] loaded NoHeartbeatTimeoutMilliseconds = " + globalSetting.NoHeartbeatTimeoutMilliseconds, LogLevel.INFO);
             }
             catch
             {
-                LanverelUtility.Log("[global settings] NoHeartbeatTimeoutMilliseconds is not found", LogLevel.Info);
+                LanverelUtility.Log("[global settings] NoHeartbeatTimeoutMilliseconds is not found", LogLevel.INFO);
             }
 
             try
             {
                 globalSetting.SendTimeoutMilliseconds = int.Parse(tempSetting["SendTimeoutMilliseconds"]);
-                LanverelUtility.Log("[global settings] loaded SendTimeoutMilliseconds = " + globalSetting.SendTimeoutMilliseconds, LogLevel.Info);
+                LanverelUtility.Log("[global settings] loaded SendTimeoutMilliseconds = " + globalSetting.SendTimeoutMilliseconds, LogLevel.INFO);
             }
             catch
             {
-                LanverelUtility.Log("[global settings] SendTimeoutMilliseconds is not found", LogLevel.Info);
+                LanverelUtility.Log("[global settings] SendTimeoutMilliseconds is not found", LogLevel.INFO);
             }
 
             try
             {
                 globalSetting.SendHeartbeatMilliseconds = int.Parse(tempSetting["SendHeartbeatMilliseconds"]);
-                LanverelUtility.Log("[global settings] loaded SendHeartbeatMilliseconds = " + globalSetting.SendHeartbeatMilliseconds, LogLevel.Info);
+                LanverelUtility.Log("[global settings] loaded SendHeartbeatMilliseconds = " + globalSetting.SendHeartbeatMilliseconds, LogLevel.INFO);
             }
             catch
             {
-                LanverelUtility.Log("[global settings] SendHeartbeatMilliseconds is not found", LogLevel.Info);
+                LanverelUtility.Log("[global settings] SendHeartbeatMilliseconds is not found", LogLevel.INFO);
             }
 
             try
             {
                 globalSetting.BackOfficeSocketHeartbeatMilliseconds = int.Parse(tempSetting["BackOfficeSocketHeartbeatMilliseconds"]);
-                LanverelUtility.Log("[global settings] loaded BackOfficeSocketHeartbeatMilliseconds = " + globalSetting.BackOfficeSocketHeartbeatMilliseconds, LogLevel.Info);
+                LanverelUtility.Log("[global settings] loaded BackOfficeSocketHeartbeatMilliseconds = " + globalSetting.BackOfficeSocketHeartbeatMilliseconds, LogLevel.INFO);
             }
             catch
             {
-                LanverelUtility.Log("[global settings] BackOfficeSocketHeartbeatMilliseconds is not found", LogLevel.Info);
+                LanverelUtility.Log("[global settings] BackOfficeSocketHeartbeatMilliseconds is not found", LogLevel.INFO);
             }
 
             try
             {
                 globalSetting.BackOfficeReconnectMilliseconds = int.Parse(tempSetting["BackOfficeReconnectMilliseconds"]);
-                LanverelUtility.Log("[global settings] loaded BackOfficeReconnectMilliseconds = " + globalSetting.BackOfficeReconnectMilliseconds, LogLevel.Info);
+                LanverelUtility.Log("[global settings] loaded BackOfficeReconnectMilliseconds = " + globalSetting.BackOfficeReconnectMilliseconds, LogLevel.INFO);
             }
             catch
             {
-                LanverelUtility.Log("[global settings] BackOfficeReconnectMilliseconds is not found", LogLevel.Info);
+                LanverelUtility.Log("[global settings] BackOfficeReconnectMilliseconds is not found", LogLevel.INFO);
             }
 
             try
             {
                 globalSetting.NoHeartbeatTimeoutMilliseconds = int.Parse(tempSetting["NoHeartbeatTimeoutMilliseconds"]);
-                LanverelUtility.Log("[global settings] loaded NoHeartbeatTimeoutMilliseconds = " + globalSetting.NoHeartbeatTimeoutMilliseconds, LogLevel.Info);
+                LanverelUtility.Log("[global settings] loaded NoHeartbeatTimeoutMilliseconds = " + globalSetting.NoHeartbeatTimeoutMilliseconds, LogLevel.INFO);
             }
             catch
             {
-                LanverelUtility.Log("[global settings] NoHeartbeatTimeoutMilliseconds is not found", LogLevel.Info);
+                LanverelUtility.Log("[global settings] NoHeartbeatTimeoutMilliseconds is not found", LogLevel.INFO);
             }
 
             try
             {
                 globalSetting.Listening_IP = tempSetting["Listening_IP"];
-                LanverelUtility.Log("[global settings] loaded Listening_IP = " + globalSetting.Listening_IP, LogLevel.Info);
+                LanverelUtility.Log("[global settings] loaded Listening_IP = " + globalSetting.Listening_IP, LogLevel.INFO);
             }
             catch
             {
-                LanverelUtility.Log("[global settings] Listening_IP is not found", LogLevel.Info);
+                LanverelUtility.Log("[global settings] Listening_IP is not found", LogLevel.INFO);
             }
 
             // Unlike the other entries, a missing or non-integer port leaves the default without a
@@ -156,7 +156,7 @@ namespace BackOfficeAPI
 
             foreach (var x in xs)
             {
-                LanverelUtility.Log("Reading session settings...", LogLevel.Debug);
+                LanverelUtility.Log("Reading session settings...", LogLevel.DEBUG);
                 // Each session starts from the global values read above. The overrides below apply
                 // only to this session.
                 var sessionSetting = globalSetting.GetCopy();
@@ -167,71 +167,71 @@ namespace BackOfficeAPI
                     // catch keeps the global value. An empty element counts as found and sets an
                     // empty IP.
                     sessionSetting.Listening_IP = x.Element("Listening_IP").Value;
-                    LanverelUtility.Log("[session settings] loaded and will override the global setting, Listening_IP = " + sessionSetting.Listening_IP, LogLevel.Info);
+                    LanverelUtility.Log("[session settings] loaded and will override the global setting, Listening_IP = " + sessionSetting.Listening_IP, LogLevel.INFO);
                 }
                 catch
                 {
-                    LanverelUtility.Log("[session settings] Listening_IP is not found, will use global setting", LogLevel.Info);
+                    LanverelUtility.Log("[session settings] Listening_IP is not found, will use global setting", LogLevel.INFO);
                 }
 
                 try
                 {
                     sessionSetting.Listening_Port = int.Parse(x.Element("Listening_Port").Value);
-                    LanverelUtility.Log("[session settings] loaded and will override the global setting, Listening_Port = " + sessionSetting.Listening_Port, LogLevel.Info);
+                    LanverelUtility.Log("[session settings] loaded and will override the global setting, Listening_Port = " + sessionSetting.Listening_Port, LogLevel.INFO);
                 }
                 catch
                 {
-                    LanverelUtility.Log("[session settings] Listening_Port is not found, will use global setting", LogLevel.Info);
+                    LanverelUtility.Log("[session settings] Listening_Port is not found, will use global setting", LogLevel.INFO);
                 }
 
                 try
                 {
                     sessionSetting.NoHeartbeatTimeoutMilliseconds = int.Parse(x.Element("NoHeartbeatTimeoutMilliseconds").Value);
-                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", loaded and will override the global setting, NoHeartbeatTimeoutMilliseconds = " + sessionSetting.NoHeartbeatTimeoutMilliseconds, LogLevel.Info);
+                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", loaded and will override the global setting, NoHeartbeatTimeoutMilliseconds = " + sessionSetting.NoHeartbeatTimeoutMilliseconds, LogLevel.INFO);
                 }
                 catch
                 {
-                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", NoHeartbeatTimeoutMilliseconds is not found, will use global setting", LogLevel.Info);
+                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", NoHeartbeatTimeoutMilliseconds is not found, will use global setting", LogLevel.INFO);
                 }
 
                 try
                 {
                     sessionSetting.SendTimeoutMilliseconds = int.Parse(x.Element("SendTimeoutMilliseconds").Value);
-                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", loaded and will override the global setting, SendTimeoutMilliseconds = " + sessionSetting.SendTimeoutMilliseconds, LogLevel.Info);
+                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", loaded and will override the global setting, SendTimeoutMilliseconds = " + sessionSetting.SendTimeoutMilliseconds, LogLevel.INFO);
                 }
                 catch
                 {
-                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", SendTimeoutMilliseconds is not found, will use global setting", LogLevel.Info);
+                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", SendTimeoutMilliseconds is not found, will use global setting", LogLevel.INFO);
                 }
 
                 try
                 {
                     sessionSetting.SendHeartbeatMilliseconds = int.Parse(x.Element("SendHeartbeatMilliseconds").Value);
-                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", loaded and will override the global setting, SendHeartbeatMilliseconds = " + sessionSetting.SendHeartbeatMilliseconds, LogLevel.Info);
+                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", loaded and will override the global setting, SendHeartbeatMilliseconds = " + sessionSetting.SendHeartbeatMilliseconds, LogLevel.INFO);
                 }
                 catch
                 {
-                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", SendHeartbeatMilliseconds is not found, will use global setting", LogLevel.Info);
+                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", SendHeartbeatMilliseconds is not found, will use global setting", LogLevel.INFO);
                 }
 
                 try
                 {
                     sessionSetting.BackOfficeSocketHeartbeatMilliseconds = int.Parse(x.Element("BackOfficeSocketHeartbeatMilliseconds").Value);
-                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", loaded and will override the global setting, BackOfficeSocketHeartbeatMilliseconds = " + sessionSetting.BackOfficeSocketHeartbeatMilliseconds, LogLevel.Info);
+                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", loaded and will override the global setting, BackOfficeSocketHeartbeatMilliseconds = " + sessionSetting.BackOfficeSocketHeartbeatMilliseconds, LogLevel.INFO);
                 }
                 catch
                 {
-                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", BackOfficeSocketHeartbeatMilliseconds is not found, will use global setting", LogLevel.Info);
+                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", BackOfficeSocketHeartbeatMilliseconds is not found, will use global setting", LogLevel.INFO);
                 }
 
                 try
                 {
                     sessionSetting.BackOfficeReconnectMilliseconds = int.Parse(x.Element("BackOfficeReconnectMilliseconds").Value);
-                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", loaded and will override the global setting, BackOfficeReconnectMilliseconds = " + sessionSetting.BackOfficeReconnectMilliseconds, LogLevel.Info);
+                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", loaded and will override the global setting, BackOfficeReconnectMilliseconds = " + sessionSetting.BackOfficeReconnectMilliseconds, LogLevel.INFO);
                 }
                 catch
                 {
-                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", BackOfficeReconnectMilliseconds is not found, will use global setting", LogLevel.Info);
+                    LanverelUtility.Log("[session settings] id = " + sessionSetting.ID + ", BackOfficeReconnectMilliseconds is not found, will use global setting", LogLevel.INFO);
                 }
 
                 // Add runs before Initialize, so a repeated ID throws ArgumentException before
@@ -252,14 +252,14 @@ namespace BackOfficeAPI
         /// </summary>
         protected override void OnStop()
         {
-            LanverelUtility.Log("Stopping the service. 8 seconds buffer time given...", LogLevel.Info);
+            LanverelUtility.Log("Stopping the service. 8 seconds buffer time given...", LogLevel.INFO);
 
             // The watchdog starts before any Stop call, so a Stop that hangs cannot hold the
             // process open. As a background thread, it does not delay a normal exit.
             new Thread(() =>
             {
                 Thread.Sleep(8000);
-                LanverelUtility.Log("8 seconds buffer time reached, force kill the service process.", LogLevel.Info);
+                LanverelUtility.Log("8 seconds buffer time reached, force kill the service process.", LogLevel.INFO);
                 // Kill skips normal shutdown, so buffered log lines are flushed first.
                 LanverelUtility.FlushLog();
                 Process.GetCurrentProcess().Kill();
@@ -272,7 +272,7 @@ namespace BackOfficeAPI
                 instance.Stop("Service Stopped");
             }
 
-            LanverelUtility.Log("Service stopped.", LogLevel.Info);
+            LanverelUtility.Log("Service stopped.", LogLevel.INFO);
             LanverelUtility.FlushLog();
         }
 

@@ -270,7 +270,7 @@ namespace Pelbetor.BackOffice.Net
                             }
                             catch (Exception e)
                             {
-                                LanverelUtility.Log(e.ToString(), LogLevel.FATAL);
+                                LanverelUtility.Log(e.ToString(), LogLevel.ERROR);
                             }
                             this.ReceiveHeader();
                         }

@@ -75,7 +75,7 @@ namespace Pelbetor.BackOffice.API
         ErrorMessage = "not logged in"
       };
 
-      Log("Created", LogLevel.Verbose);
+      Log("Created", LogLevel.DEBUG);
     }
     #endregion
 
@@ -88,7 +88,7 @@ namespace Pelbetor.BackOffice.API
       APIOccupied = false;
       TcpServer.StartListen();
 
-      Log("Initialized", LogLevel.Verbose);
+      Log("Initialized", LogLevel.DEBUG);
     }
     public void Stop(string reason = "")
     {
@@ -105,12 +105,12 @@ namespace Pelbetor.BackOffice.API
         backOfficeSocket.Disconnect();
       }
 
-      Log("Stopped", LogLevel.Verbose);
+      Log("Stopped", LogLevel.DEBUG);
     }
     #endregion
 
     #region Private Method functions
-    private void Log(string text, LogLevel level = LogLevel.Information)
+    private void Log(string text, LogLevel level = LogLevel.INFO)
     {
       LanverelUtility.Log($"[API Instance id = { Settings.ID}] {text}", level);
     }
@@ -141,7 +141,7 @@ namespace Pelbetor.BackOffice.API
           }
         }
       }
-      Log("Disconnected", LogLevel.Verbose);
+      Log("Disconnected", LogLevel.DEBUG);
     }
     /// <summary>
     /// Messages that are already wrapped are sent as they are. Nothing is sent while no client is
@@ -161,16 +161,16 @@ namespace Pelbetor.BackOffice.API
 
       if (msgWrapper != null && client != null && client.Connected)
       {
-        Log($"Sending a packet of {msgWrapper.PacketCase.ToString()}", LogLevel.Information);
+        Log($"Sending a packet of {msgWrapper.PacketCase.ToString()}", LogLevel.INFO);
         client.Send(msgWrapper.ToByteArray());
       }
       else if (msgWrapper == null)
       {
-        Log($"Ignored a packet of {msg.GetType().Name}, unsupported message type", LogLevel.Verbose);
+        Log($"Ignored a packet of {msg.GetType().Name}, unsupported message type", LogLevel.DEBUG);
       }
       else
       {
-        Log($"Ignored a packet of {msg.GetType().Name}, client has disconnected", LogLevel.Verbose);
+        Log($"Ignored a packet of {msg.GetType().Name}, client has disconnected", LogLevel.DEBUG);
       }
     }
     /// <summary>
@@ -196,7 +196,7 @@ namespace Pelbetor.BackOffice.API
       {
         return;  //nor if no known packet is set
       }
-      Log($"{message.GetType().Name} packet received", LogLevel.Information);
+      Log($"{message.GetType().Name} packet received", LogLevel.INFO);
 
       //login
       if (message is Login)
@@ -334,7 +334,7 @@ namespace Pelbetor.BackOffice.API
       }
       else if (!LoggedIn)
       {
-        Log($"{message.GetType().Name} request received but user has not logged in", LogLevel.Information);
+        Log($"{message.GetType().Name} request received but user has not logged in", LogLevel.INFO);
         Send((new Proto.ErrorMessage
         {
           ErrorType = Proto.ErrorMessage.Types.Error.Notloggedin,
@@ -440,12 +440,12 @@ namespace Pelbetor.BackOffice.API
       APIOccupied = true;
 
       string addr = MessagePipe.MessagePipe.ConvertAddress(e.Client.RemoteID) ?? "unknown";
-      Log($"client connected, {addr}", LogLevel.Verbose);
+      Log($"client connected, {addr}", LogLevel.DEBUG);
       e.Client.Disconnected += (_1, _2) =>
       {
         APIOccupied = false;
         client = null;
-        Log($"client disconnected, {addr}", LogLevel.Verbose);
+        Log($"client disconnected, {addr}", LogLevel.DEBUG);
       };
     }
     #endregion

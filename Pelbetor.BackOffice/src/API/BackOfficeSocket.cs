@@ -41,7 +41,7 @@ namespace Pelbetor.BackOffice.API
       OnDisconnected = onDisconnected;
       Parent = parent;
 
-      Log("Created", LogLevel.Verbose);
+      Log("Created", LogLevel.DEBUG);
     }
     #endregion
     
@@ -97,7 +97,7 @@ namespace Pelbetor.BackOffice.API
       var thrd = new Thread(ConnectProc) { IsBackground = true };
       thrd.Start();
 
-      Log("Initiated", LogLevel.Verbose);
+      Log("Initiated", LogLevel.DEBUG);
     }
     /// <summary>
     /// Stopped ends the reconnect loop at its next check, so no new connection is attempted after
@@ -117,7 +117,7 @@ namespace Pelbetor.BackOffice.API
         Connection.MyProxyConnection.Close();
       }
 
-      Log("Stopped", LogLevel.Verbose);
+      Log("Stopped", LogLevel.DEBUG);
     }
     /// <summary>
     /// Up to MaxQueries requests go straight out. Further ones wait in queuedTasks, uncounted, and
@@ -149,7 +149,7 @@ namespace Pelbetor.BackOffice.API
         Handler = handler;
       }
     }
-    private void Log(string text, LogLevel level = LogLevel.Information)
+    private void Log(string text, LogLevel level = LogLevel.INFO)
     {
       LanverelUtility.Log($"[BackOfficeSocket] id = {(Parent == null ? "" : Parent.ID)}, {text}", level);
     }
@@ -186,7 +186,7 @@ namespace Pelbetor.BackOffice.API
               {
                 OnLoginFailure(this, ex.ToString());
               }
-              Log("stuck in LoginSuccessEvent", LogLevel.Verbose);
+              Log("stuck in LoginSuccessEvent", LogLevel.DEBUG);
               break;
             }
             else
@@ -235,7 +235,7 @@ namespace Pelbetor.BackOffice.API
           {
             OnConnected(this, null);
           }
-          Log("Connected", LogLevel.Verbose);
+          Log("Connected", LogLevel.DEBUG);
         }
 
         Thread.Sleep(Parent.Settings.BackOfficeReconnectMilliseconds);
@@ -257,7 +257,7 @@ namespace Pelbetor.BackOffice.API
         {
           OnSuccess = (response) =>
           {
-            Log("Heartbeat received", LogLevel.Trace);
+            Log("Heartbeat received", LogLevel.TRACE);
             var rp = response.Packet as LoadReferenceDataPacket;
             Interlocked.Exchange(ref LastIndex, rp.LastIndex);
             var com = (Proto.Commodities)ProtoModelConverter.ToPb(new CommoditiesPacket(rp));
@@ -273,7 +273,7 @@ namespace Pelbetor.BackOffice.API
           }
         });
 
-        Log("Heartbeat sent", LogLevel.Trace);
+        Log("Heartbeat sent", LogLevel.TRACE);
         Thread.Sleep(Parent.Settings.BackOfficeSocketHeartbeatMilliseconds);
       }
       bool temp;
@@ -327,7 +327,7 @@ namespace Pelbetor.BackOffice.API
       {
         OnSuccess = (result) =>
         {
-          Log($"received a message of type {packet.GetType().Name}", LogLevel.Information);
+          Log($"received a message of type {packet.GetType().Name}", LogLevel.INFO);
           handler.DoSuccess(result);
         },
         OnFailtrue = handler.OnFailtrue,
@@ -340,7 +340,7 @@ namespace Pelbetor.BackOffice.API
       };
 
       Connection.SendRequestAsync(packet, newHandler);
-      Log($"sent a message of type {packet.GetType().Name}", LogLevel.Information);
+      Log($"sent a message of type {packet.GetType().Name}", LogLevel.INFO);
     }
     #endregion
   }
