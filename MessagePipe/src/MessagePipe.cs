@@ -137,23 +137,23 @@ namespace MessagePipe
         {
             int bytesRead;
             int messageLength = 0;
-            int attemptsLimit = 4;
+            int sizeHeaderLength = 4;
             if (this.Connected)
             {
                 try
                 {
-                    int totalMessageLength;
-                    bool goStraight = true;
-                    while (goStraight)
+                    int totalBytesRead;
+                    bool readNextHeader = true;
+                    while (readNextHeader)
                     {
 
-                        totalMessageLength = 0;
-                        int totalBytesToRead = attemptsLimit;//4 length
+                        totalBytesRead = 0;
+                        int totalBytesToRead = sizeHeaderLength;//4 length
                         while (totalBytesToRead > 0)
                         {
                             try
                             {
-                                bytesRead = this.UnderlyingStream.Read(this.sizeHeaderBuffer, totalMessageLength, totalBytesToRead);
+                                bytesRead = this.UnderlyingStream.Read(this.sizeHeaderBuffer, totalBytesRead, totalBytesToRead);
                             }
                             catch (Exception e)
                             {
@@ -167,7 +167,7 @@ namespace MessagePipe
                                 return null;
                             }
 
-                            totalMessageLength += bytesRead;
+                            totalBytesRead += bytesRead;
                             totalBytesToRead -= bytesRead;
                         }
 
@@ -178,11 +178,11 @@ namespace MessagePipe
                         if (messageLength == 0)
                         {
                             if (this.HeartBeatReceived != null) this.HeartBeatReceived(this, null);
-                            goStraight = true;
+                            readNextHeader = true;
                         }
                         else
                         {
-                            goStraight = false;
+                            readNextHeader = false;
                         }
                     }
 
@@ -194,21 +194,21 @@ namespace MessagePipe
 
                     // The buffer grows with the data that has actually arrived
                     this.buffer = new byte[Math.Min(messageLength, CHUNK_SIZE)];
-                    totalMessageLength = 0;
+                    totalBytesRead = 0;
 
                     int totalBytesToReadMsg = messageLength;
 
 
                     while (totalBytesToReadMsg > 0)
                     {
-                        if (totalMessageLength == this.buffer.Length)
+                        if (totalBytesRead == this.buffer.Length)
                         {
                             int newLength = (int)Math.Min((long)messageLength, (long)this.buffer.Length * 2);
                             Array.Resize(ref this.buffer, newLength);
                         }
                         try
                         {
-                            bytesRead = this.UnderlyingStream.Read(this.buffer, totalMessageLength, Math.Min(totalBytesToReadMsg, this.buffer.Length - totalMessageLength));
+                            bytesRead = this.UnderlyingStream.Read(this.buffer, totalBytesRead, Math.Min(totalBytesToReadMsg, this.buffer.Length - totalBytesRead));
                         }
                         catch (Exception e)
                         {
@@ -220,7 +220,7 @@ namespace MessagePipe
                             this.Disconnect("During reading message content: bytesRead = 0");
                             return null;
                         }
-                        totalMessageLength += bytesRead;
+                        totalBytesRead += bytesRead;
                         totalBytesToReadMsg -= bytesRead;
                     }
                     return buffer;
