@@ -203,7 +203,7 @@ namespace MessagePipe
                     {
                         if (totalBytesRead == this.buffer.Length)
                         {
-                            int newLength = (int)Math.Min((long)messageLength, (long)this.buffer.Length * 2);
+                            int newLength = (int)Math.Min(messageLength, (long)this.buffer.Length * 2);
                             Array.Resize(ref this.buffer, newLength);
                         }
                         try
