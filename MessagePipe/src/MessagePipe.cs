@@ -28,7 +28,7 @@ namespace MessagePipe
         {
             get
             {
-                return System.Text.Encoding.UTF8.GetBytes(this.ID); ;
+                return System.Text.Encoding.UTF8.GetBytes(this.ID);
             }
         }
 
