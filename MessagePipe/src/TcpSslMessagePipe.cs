@@ -227,10 +227,9 @@ namespace MessagePipe
             if (sslSocket == null)
                 throw new SocketException((int)SocketError.Interrupted);
 
-            TcpSslMessagePipe ret = new TcpSslMessagePipe(this.IP, this.Port, this.ServerCertificateName, 
+            return new TcpSslMessagePipe(this.IP, this.Port, this.ServerCertificateName, 
                 ServerCertFileName,this.ClientCertificateRequired
                 ,this.ClientCertificateName,this.ClientCertFileName,sslSocket);
-            return ret;
         }
 
         public override void GetReady()
