@@ -124,8 +124,7 @@ namespace SelvaRia.SSLNet {
 
         public SslSocket EndAccept(IAsyncResult asyncResult) {
             TcpClient client = _listener.EndAcceptTcpClient(asyncResult);
-            SslSocket socket = new SslSocket(client, _serverCertificate, clientCertificateRequired, _clientCertificateName, _clientCertFileName);
-            return socket;
+            return new SslSocket(client, _serverCertificate, clientCertificateRequired, _clientCertificateName, _clientCertFileName);
         }
 
         public void Connect(string hostname, int port, string serverCertificateName, X509Certificate serverCert) {
@@ -194,7 +193,6 @@ namespace SelvaRia.SSLNet {
         }
 
         static private X509Certificate GetX509Certificate(string certificateName, string certificateFileName) {
-            X509Certificate cert = null;
             try {
                 // Look for the certificate in the Personal folder of the LocalMachine.
                 X509Store store = new X509Store(StoreName.My, StoreLocation.LocalMachine);
@@ -223,8 +221,7 @@ namespace SelvaRia.SSLNet {
 
             // Look for the certificate in a file
             try {
-                cert = X509Certificate.CreateFromCertFile(certificateFileName);
-                return cert;
+                return X509Certificate.CreateFromCertFile(certificateFileName);
             }
             catch (Exception ex) {
             }
