@@ -20,7 +20,7 @@ namespace SelvaRia.Serialization
             {
                 MemoryStream memoryStream = new MemoryStream();
                 {
-                    GZipStream gZipStream = new GZipStream((Stream)memoryStream, CompressionMode.Compress, true);
+                    GZipStream gZipStream = new GZipStream(memoryStream, CompressionMode.Compress, true);
                     gZipStream.Write(buffer, 0, buffer.Length);
                     //Need to close to flush the buffer.
                     gZipStream.Close();
@@ -63,7 +63,7 @@ namespace SelvaRia.Serialization
                     //Write all data except the first 4 bytes which contain the length of the byte array
                     memoryStream.Write(gzBuffer, 4, gzBuffer.Length - 4);
                     memoryStream.Position = 0;
-                    GZipStream gZipStream = new GZipStream((Stream)memoryStream, CompressionMode.Decompress);
+                    GZipStream gZipStream = new GZipStream(memoryStream, CompressionMode.Decompress);
                     // Read may return fewer bytes than asked, so it is repeated until the buffer is full.
                     int read, total = 0;
                     while (total < buffer.Length && (read = gZipStream.Read(buffer, total, buffer.Length - total)) > 0)
