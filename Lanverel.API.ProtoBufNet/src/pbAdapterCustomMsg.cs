@@ -100,11 +100,11 @@ namespace Lanverel.API.ProtoBufNet
             //HeaderString
             Array.Copy(header, 0, CustomMessage, i, headerLength);i+= headerLength;
             //RequestIDLength
-            CustomMessage[i] = (byte)8; i++;
+            CustomMessage[i] = 8; i++;
             //RequestID
             Array.Copy(BitConverter.GetBytes(requestID), 0, CustomMessage, i, 8); i += 8;
             //content length follow
-            CustomMessage[i] = (byte)0;
+            CustomMessage[i] = 0;
         }
 
         public string MessageHeader
