@@ -212,7 +212,7 @@ namespace Pelbetor.BackOffice.Net
         {
             this.State.IsReadHeader = true;
             this.State.HeaderOffset = 0;
-            this.State.Buffer = new byte[4];
+            this.State.Buffer = new byte[NetConstants.HEADER_SIZE];
             this.State.Connection.BeginRead(this.State.Buffer, 0, this.State.Buffer.Length, RecieveCallback, this.State);
         }
 
@@ -229,7 +229,7 @@ namespace Pelbetor.BackOffice.Net
                     if (stateObject.IsReadHeader)
                     {
                         stateObject.HeaderOffset += length;
-                        if (stateObject.HeaderOffset >= 4)
+                        if (stateObject.HeaderOffset >= NetConstants.HEADER_SIZE)
                         {
                             int packetLength = BitConverter.ToInt32(stateObject.Buffer, 0);
 

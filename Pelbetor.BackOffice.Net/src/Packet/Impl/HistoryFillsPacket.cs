@@ -40,7 +40,7 @@ namespace Pelbetor.BackOffice.Net.Packet.Impl
             {
                 sb.Append("PackedFills is null\n");
             }
-            else if (PackedFills.Length > 16777216)
+            else if (PackedFills.Length > NetConstants.SERIALIZE_SIZE_LIMIT)
             {
                 // 16777216 bytes is 16 MiB; beyond that, the fills are reported but not unpacked.
                 sb.Append("\"PackedFills\":\nToo huge to serialize\n");

@@ -40,7 +40,7 @@ namespace Pelbetor.BackOffice.Net.Packet.Impl
             {
                 sb.Append("PackedOrders is null\n");
             }
-            else if (PackedOrders.Length > 16777216)
+            else if (PackedOrders.Length > NetConstants.SERIALIZE_SIZE_LIMIT)
             {
                 // 16777216 bytes is 16 MiB; beyond that, the orders are reported as too huge
                 // instead of unpacked.

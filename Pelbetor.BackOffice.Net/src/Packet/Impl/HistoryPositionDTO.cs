@@ -54,7 +54,7 @@ namespace Pelbetor.BackOffice.Net.Packet.Impl
             // The 16777216-byte (16 MiB) limit applies to both arrays together, and a null array
             // counts as 0. For example, 10 MiB of items plus 8 MiB of details skips both sections,
             // though each alone would fit.
-            bool isHuge = ((PackedItems == null ? 0 : PackedItems.Length) + (PackedDetails == null ? 0 : PackedDetails.Length)) > 16777216;
+            bool isHuge = ((PackedItems == null ? 0 : PackedItems.Length) + (PackedDetails == null ? 0 : PackedDetails.Length)) > NetConstants.SERIALIZE_SIZE_LIMIT;
             // The header comes first, then one section per array, each ending with a newline.
             StringBuilder sb = new StringBuilder(JsonConvert.SerializeObject(this, Formatting.Indented) + "\n");
 

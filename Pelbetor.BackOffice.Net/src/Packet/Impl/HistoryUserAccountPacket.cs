@@ -40,7 +40,7 @@ namespace Pelbetor.BackOffice.Net.Packet.Impl
             {
                 sb.Append("PackedItems is null\n");
             }
-            else if (PackedItems.Length > 16777216)
+            else if (PackedItems.Length > NetConstants.SERIALIZE_SIZE_LIMIT)
             {
                 // 16777216 bytes is 16 MiB; larger packed data is reported as too huge rather than
                 // unpacked.

@@ -33,7 +33,7 @@ namespace Pelbetor.BackOffice.Net.Packet.Impl
             {
                 sb.Append("Data is null\n");
             }
-            else if (Data.Length > 16777216)
+            else if (Data.Length > NetConstants.SERIALIZE_SIZE_LIMIT)
             {
                 // Data over 16777216 bytes (16 MiB) is reported, not decoded.
                 sb.Append("\"Data\":\nToo huge to serialize\n");
