@@ -259,8 +259,8 @@ namespace Pelbetor.BackOffice.Net
                     else
                     {
                         stateObject.Stream.Write(stateObject.Buffer, 0, length);
-                        int written = stateObject.Stream.Capacity - (int)stateObject.Stream.Position;
-                        if (written == 0)
+                        int remaining = stateObject.Stream.Capacity - (int)stateObject.Stream.Position;
+                        if (remaining == 0)
                         {
                             stateObject.Stream.Seek(0, SeekOrigin.Begin);
                             try
@@ -276,7 +276,7 @@ namespace Pelbetor.BackOffice.Net
                         }
                         else
                         {
-                            stateObject.Connection.BeginRead(stateObject.Buffer, 0, written, RecieveCallback, stateObject);
+                            stateObject.Connection.BeginRead(stateObject.Buffer, 0, remaining, RecieveCallback, stateObject);
                         }
                     }
                 }

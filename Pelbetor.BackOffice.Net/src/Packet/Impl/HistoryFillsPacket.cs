@@ -49,8 +49,8 @@ namespace Pelbetor.BackOffice.Net.Packet.Impl
             {
                 // The cast throws InvalidCastException unless Unpack returns a
                 // List<HistoryFillsModel>.
-                List<HistoryFillsModel> baseClass = (List<HistoryFillsModel>)Compressor.Unpack(PackedFills);
-                sb.Append("\"PackedFills\":\n" + TradingPlatformCommons.LanverelUtility.SerializeObjectWrapper(baseClass) + "\n");
+                List<HistoryFillsModel> fills = (List<HistoryFillsModel>)Compressor.Unpack(PackedFills);
+                sb.Append("\"PackedFills\":\n" + TradingPlatformCommons.LanverelUtility.SerializeObjectWrapper(fills) + "\n");
             }
             return sb.ToString();
         }

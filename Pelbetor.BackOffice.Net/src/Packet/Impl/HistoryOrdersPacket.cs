@@ -50,8 +50,8 @@ namespace Pelbetor.BackOffice.Net.Packet.Impl
             {
                 // The cast throws InvalidCastException unless Unpack returns a
                 // List<OrderHistoryModel>.
-                List<OrderHistoryModel> baseClass = (List<OrderHistoryModel>)Compressor.Unpack(PackedOrders);
-                sb.Append("\"PackedOrders\":\n" + TradingPlatformCommons.LanverelUtility.SerializeObjectWrapper(baseClass) + "\n");
+                List<OrderHistoryModel> orders = (List<OrderHistoryModel>)Compressor.Unpack(PackedOrders);
+                sb.Append("\"PackedOrders\":\n" + TradingPlatformCommons.LanverelUtility.SerializeObjectWrapper(orders) + "\n");
             }
             return sb.ToString();
         }

@@ -70,8 +70,8 @@ namespace Pelbetor.BackOffice.Net.Packet.Impl
             {
                 // The cast throws InvalidCastException unless Unpack returns a
                 // List<HistoryPositionModel>; a null result passes through.
-                List<HistoryPositionModel> baseClass = (List<HistoryPositionModel>)Compressor.Unpack(PackedItems);
-                sb.Append("\"PackedItems\":\n" + LanverelUtility.SerializeObjectWrapper(baseClass) + "\n");
+                List<HistoryPositionModel> items = (List<HistoryPositionModel>)Compressor.Unpack(PackedItems);
+                sb.Append("\"PackedItems\":\n" + LanverelUtility.SerializeObjectWrapper(items) + "\n");
             }
 
             if (PackedDetails == null)
@@ -86,8 +86,8 @@ namespace Pelbetor.BackOffice.Net.Packet.Impl
             {
                 // Details must unpack as List<HistoryPositionDetailsModel>, so items and details
                 // cannot be swapped.
-                List<HistoryPositionDetailsModel> baseClass = (List<HistoryPositionDetailsModel>)Compressor.Unpack(PackedDetails);
-                sb.Append("\"PackedDetails\":\n" + LanverelUtility.SerializeObjectWrapper(baseClass) + "\n");
+                List<HistoryPositionDetailsModel> details = (List<HistoryPositionDetailsModel>)Compressor.Unpack(PackedDetails);
+                sb.Append("\"PackedDetails\":\n" + LanverelUtility.SerializeObjectWrapper(details) + "\n");
             }
             return sb.ToString();
         }

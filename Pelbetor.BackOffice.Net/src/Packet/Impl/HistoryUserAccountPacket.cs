@@ -50,8 +50,8 @@ namespace Pelbetor.BackOffice.Net.Packet.Impl
             {
                 // The cast throws InvalidCastException unless Unpack returns a
                 // List<HistoryUserAccountModel>; a null result passes through.
-                List<HistoryUserAccountModel> baseClass = (List<HistoryUserAccountModel>)Compressor.Unpack(PackedItems);
-                sb.Append("\"PackedItems\":\n" + TradingPlatformCommons.LanverelUtility.SerializeObjectWrapper(baseClass) + "\n");
+                List<HistoryUserAccountModel> accounts = (List<HistoryUserAccountModel>)Compressor.Unpack(PackedItems);
+                sb.Append("\"PackedItems\":\n" + TradingPlatformCommons.LanverelUtility.SerializeObjectWrapper(accounts) + "\n");
             }
             return sb.ToString();
         }

@@ -42,8 +42,8 @@ namespace Pelbetor.BackOffice.Net.Packet.Impl
             {
                 // Only PB_BO_REALTIME is decoded; for any other name, nothing about Data is
                 // appended.
-                pbBORealtime baseClass = (pbBORealtime)pbMessage.GetMessage(Data, 0, Data.Length);
-                sb.Append("\"Data\":\n" + JsonConvert.SerializeObject(baseClass, Formatting.Indented) + "\n");
+                pbBORealtime realtime = (pbBORealtime)pbMessage.GetMessage(Data, 0, Data.Length);
+                sb.Append("\"Data\":\n" + JsonConvert.SerializeObject(realtime, Formatting.Indented) + "\n");
             }
 
             return sb.ToString();
