@@ -7,9 +7,9 @@ namespace Pelbetor.BackOffice.Net.Packet.Impl
     {
         public string Command { set; get; }
 
-        public CommandPacket(string c)
+        public CommandPacket(string command)
         {
-            Command = c;
+            Command = command;
         }
     }
 }

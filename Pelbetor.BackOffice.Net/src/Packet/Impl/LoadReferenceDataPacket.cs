@@ -14,13 +14,13 @@ namespace Pelbetor.BackOffice.Net.Packet.Impl
         public List<TradingPlatformCommons.Data.CompressedReferenceData> DataList { get; set; }
 
         /// <summary>
-        /// Keeps the given list itself, not a copy, so later changes to dl show up in DataList. A
+        /// Keeps the given list itself, not a copy, so later changes to the list show up in DataList. A
         /// null list is accepted.
         /// </summary>
-        public LoadReferenceDataPacket(int li, List<TradingPlatformCommons.Data.CompressedReferenceData> dl)
+        public LoadReferenceDataPacket(int lastIndex, List<TradingPlatformCommons.Data.CompressedReferenceData> dataList)
         {
-            LastIndex = li;
-            DataList = dl;
+            LastIndex = lastIndex;
+            DataList = dataList;
         }
     }
 }

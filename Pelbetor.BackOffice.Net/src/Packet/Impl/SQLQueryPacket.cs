@@ -29,13 +29,13 @@ namespace Pelbetor.BackOffice.Net.Packet.Impl
         /// The only constructor needs all five values. IsSuccess starts false, and the response
         /// fields start null.
         /// </summary>
-        public SQLQueryPacket(Act act, string c, string t, string w, string o)
+        public SQLQueryPacket(Act act, string columns, string tables, string where, string orderBy)
         {
             Action = act;
-            Columns = c;
-            Tables = t;
-            Where = w;
-            OrderBy = o;
+            Columns = columns;
+            Tables = tables;
+            Where = where;
+            OrderBy = orderBy;
         }
     }
 }
