@@ -58,7 +58,7 @@ namespace Pelbetor.BackOffice.Net.Packet.Impl
             {
                 this.ExchangeRate = pb.Currency.ExchangeRate;
             }
-            this.OnePoint = (double)pb.OnePoint;
+            this.OnePoint = pb.OnePoint;
             if (pb.TickSize != null)
             {
                 this.TickSize = pb.TickSize;
