@@ -67,9 +67,13 @@ public static class CommonTypesReflection {
 /// <summary>
 /// The numbers are the wire values. Renumbering or reusing one changes the meaning of data that is
 /// already stored or in transit. The zero member is the default and is never written as a field
-/// value. API connect type.
+/// value.
+/// API connect type
 /// </summary>
 public enum APIType {
+  /// <summary>
+  /// The numbers are wire values, so renumbering breaks messages exchanged with other peers.
+  /// </summary>
   [pbr::OriginalName("PATS")] Pats = 0,
   [pbr::OriginalName("CTP")] Ctp = 1,
   [pbr::OriginalName("SGXOTC")] Sgxotc = 2,
@@ -79,7 +83,13 @@ public enum APIType {
   [pbr::OriginalName("MASTER")] Master = 6,
 }
 
+/// <summary>
+/// client states
+/// </summary>
 public enum ClientStates {
+  /// <summary>
+  /// Normal = 0 is the value an unset field reads as.
+  /// </summary>
   [pbr::OriginalName("Normal")] Normal = 0,
   [pbr::OriginalName("Cut")] Cut = 1,
   [pbr::OriginalName("Closed")] Closed = 2,
@@ -97,12 +107,16 @@ public enum OrderOpenOrClose {
   [pbr::OriginalName("CloseOpen")] CloseOpen = 5,
 }
 
+/// <summary>
+/// The numbers are the wire values. Buy = 0 is what an absent field reads as.
+/// </summary>
 public enum OrderSides {
   [pbr::OriginalName("Buy")] Buy = 0,
   [pbr::OriginalName("Sell")] Sell = 1,
 }
 
 /// <summary>
+/// OrderStates
 /// Values run 0 to 19 with no gaps. Only the number travels in binary form; the name in
 /// OriginalName is used for JSON text.
 /// </summary>
@@ -135,6 +149,8 @@ public enum OrderStates {
   /// <summary>
   /// The capitalised name is part of the text form, so JSON output and input spell it as shown
   /// here.
+  /// the proto name is upper case "CANCELLED" unlike the other states; JSON and reflection use
+  /// this text, so renaming it changes which string parses to 7
   /// </summary>
   [pbr::OriginalName("CANCELLED")] Cancelled = 7,
   [pbr::OriginalName("Rejected")] Rejected = 8,
@@ -154,6 +170,10 @@ public enum OrderStates {
   [pbr::OriginalName("ExternalCancelled")] ExternalCancelled = 19,
 }
 
+/// <summary>
+/// the numbers are what goes on the wire, so renumbering or reusing a value changes the meaning
+/// of messages already exchanged; an unset or absent type field reads as 0, which is Market
+/// </summary>
 public enum OrderTypes {
   [pbr::OriginalName("Market")] Market = 0,
   [pbr::OriginalName("Limit")] Limit = 1,
@@ -173,6 +193,10 @@ public enum OrderTypes {
   [pbr::OriginalName("OtherType")] OtherType = 11,
 }
 
+/// <summary>
+/// an unset or absent position field reads as 0, so Speculate is what a sender gets by omitting
+/// it
+/// </summary>
 public enum PositionType {
   [pbr::OriginalName("Speculate")] Speculate = 0,
   [pbr::OriginalName("Hedge")] Hedge = 1,
