@@ -990,6 +990,8 @@ public sealed partial class OutstandingFills : pb::IMessage<OutstandingFills>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public static pbr::MessageDescriptor Descriptor {
     // Index 1: this is the second message declared in the same descriptor file as Fill.
+    // The index is this message's position among the messages declared in its schema file.
+    // Reordering the messages there changes which descriptor this returns.
     get { return global::Pelbetor.BackOffice.API.Proto.OutstandingFillsReflection.Descriptor.MessageTypes[1]; }
   }
 
@@ -1010,6 +1012,8 @@ public sealed partial class OutstandingFills : pb::IMessage<OutstandingFills>
     act_ = other.act_;
     // Fills are cloned deeply, so changing a Fill inside the copy leaves the original's fills
     // unchanged.
+    // Cloning the repeated field also clones each Fill, so editing the copy's fills never
+    // touches the original.
     fills_ = other.fills_.Clone();
     _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
   }
@@ -1023,6 +1027,8 @@ public sealed partial class OutstandingFills : pb::IMessage<OutstandingFills>
   public const int ActFieldNumber = 1;
   /// <summary>
   /// LoadAssign is 0 and the default. A LoadAssign message with no fills serialises to zero bytes.
+  /// Zero is LoadAssign, the proto3 default. A fresh message therefore already carries
+  /// LoadAssign.
   /// </summary>
   private global::Pelbetor.BackOffice.API.Proto.OutstandingFills.Types.Action act_ = global::Pelbetor.BackOffice.API.Proto.OutstandingFills.Types.Action.LoadAssign;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1038,6 +1044,8 @@ public sealed partial class OutstandingFills : pb::IMessage<OutstandingFills>
   /// <summary>
   /// Tag 18 is field 2 with wire type 2, and each Fill is written as its own length-prefixed
   /// record.
+  /// Tag 18 is field 2 shifted left by three, plus wire type 2 (length-delimited): 2 * 8 + 2 =
+  /// 18.
   /// </summary>
   private static readonly pb::FieldCodec<global::Pelbetor.BackOffice.API.Proto.Fill> _repeated_fills_codec
       = pb::FieldCodec.ForMessage(18, global::Pelbetor.BackOffice.API.Proto.Fill.Parser);
@@ -1063,6 +1071,8 @@ public sealed partial class OutstandingFills : pb::IMessage<OutstandingFills>
     if (Act != other.Act) return false;
     // Fills are compared in order, so the same fills in a different order make the messages
     // unequal.
+    // The comparison is element by element and depends on order, so the same fills in another
+    // order are unequal.
     if(!fills_.Equals(other.fills_)) return false;
     return Equals(_unknownFields, other._unknownFields);
   }
@@ -1070,6 +1080,8 @@ public sealed partial class OutstandingFills : pb::IMessage<OutstandingFills>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public override int GetHashCode() {
     int hash = 1;
+    // Act is left out of the hash while it is zero, so an unset Act and an explicit LoadAssign
+    // hash alike.
     if (Act != global::Pelbetor.BackOffice.API.Proto.OutstandingFills.Types.Action.LoadAssign) hash ^= Act.GetHashCode();
     hash ^= fills_.GetHashCode();
     if (_unknownFields != null) {
@@ -1086,6 +1098,8 @@ public sealed partial class OutstandingFills : pb::IMessage<OutstandingFills>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public void WriteTo(pb::CodedOutputStream output) {
     // Only Confirm, or an unnamed value, is written. A reader that sees no tag 8 takes LoadAssign.
+    // Tag 8 is field 1 with wire type 0 (varint). LoadAssign is never written, so a reader
+    // cannot tell it from an absent field.
     if (Act != global::Pelbetor.BackOffice.API.Proto.OutstandingFills.Types.Action.LoadAssign) {
       output.WriteRawTag(8);
       output.WriteEnum((int) Act);
@@ -1101,9 +1115,13 @@ public sealed partial class OutstandingFills : pb::IMessage<OutstandingFills>
   public int CalculateSize() {
     int size = 0;
     if (Act != global::Pelbetor.BackOffice.API.Proto.OutstandingFills.Types.Action.LoadAssign) {
+      // One byte for the tag plus the varint length. For example, Confirm (1) costs 1 + 1 = 2
+      // bytes.
       size += 1 + pb::CodedOutputStream.ComputeEnumSize((int) Act);
     }
     // For each fill this counts one tag byte, the length prefix and that fill's own CalculateSize.
+    // This must count exactly what WriteTo emits, or callers that size buffers from it will
+    // mismatch.
     size += fills_.CalculateSize(_repeated_fills_codec);
     if (_unknownFields != null) {
       size += _unknownFields.CalculateSize();
@@ -1117,10 +1135,13 @@ public sealed partial class OutstandingFills : pb::IMessage<OutstandingFills>
       return;
     }
     // A LoadAssign in other cannot overwrite a Confirm already set here.
+    // A zero Act in the source never overwrites this one. Merging in a LoadAssign message leaves
+    // Confirm in place.
     if (other.Act != global::Pelbetor.BackOffice.API.Proto.OutstandingFills.Types.Action.LoadAssign) {
       Act = other.Act;
     }
     // Fills are appended, so merging the same message twice lists each fill twice.
+    // Fills are appended, not replaced, and duplicates are kept.
     fills_.Add(other.fills_);
     _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
   }
@@ -1128,19 +1149,25 @@ public sealed partial class OutstandingFills : pb::IMessage<OutstandingFills>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   public void MergeFrom(pb::CodedInputStream input) {
     uint tag;
+    // ReadTag returns zero at the end of input, which ends the loop.
     while ((tag = input.ReadTag()) != 0) {
       switch(tag) {
         default:
+          // Unrecognised fields are kept and written back after the known fields, so they
+          // survive a read-write round trip.
           _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
           break;
         case 8: {
           // The cast keeps unnamed numbers as they are, so Act can hold values other than
           // LoadAssign and Confirm.
+          // Values with no named member are still stored, as a plain cast of the number.
           Act = (global::Pelbetor.BackOffice.API.Proto.OutstandingFills.Types.Action) input.ReadEnum();
           break;
         }
         case 18: {
           // Every tag-18 record parses into one more Fill at the end of the list.
+          // Each occurrence of tag 18 adds to the list, so fills spread across the stream
+          // accumulate.
           fills_.AddEntriesFrom(input, _repeated_fills_codec);
           break;
         }
@@ -1156,6 +1183,8 @@ public sealed partial class OutstandingFills : pb::IMessage<OutstandingFills>
     /// <summary>
     /// LoadAssign must stay 0, because the default Act, the omitted-on-write check and the hash
     /// check all rely on it being the zero value.
+    /// These numbers are what travels on the wire. Renumbering them changes the meaning of
+    /// messages already stored or in flight.
     /// </summary>
     public enum Action {
       /// <summary>
