@@ -79,7 +79,7 @@ namespace Pelbetor.BackOffice.API
                 // Null handlers, or a missing pipe, are ignored.
                 if (Client != null && value != null)
                 {
-                    EventHandler<DisconnectedEventArgs> handler = (_1, _2) => value(this, (string)_2);
+                    EventHandler<DisconnectedEventArgs> handler = (sender, args) => value(this, (string)args);
                     DisconnectedHandlers[value] = handler;
                     Client.Disconnected += handler;
                 }
@@ -297,12 +297,12 @@ namespace Pelbetor.BackOffice.API
                             // CustomMessage carries the type name of the rejected query.
                             // Type.GetType without an assembly-qualified name searches only the
                             // calling assembly and mscorlib.
-                            var szType = Type.GetType(err.CustomMessage);
-                            ErrorReceived?.Invoke(this, $"Not logged in when you query for {szType.Name}");
+                            var queryType = Type.GetType(err.CustomMessage);
+                            ErrorReceived?.Invoke(this, $"Not logged in when you query for {queryType.Name}");
                             // Storing null and then signalling releases the blocked query with a
                             // null result.
-                            LastMsgOfType[szType] = null;
-                            MessageSignals[szType].Set();
+                            LastMsgOfType[queryType] = null;
+                            MessageSignals[queryType].Set();
                         }
                     }
                     else if (msgType == typeof(LogonStatus))
