@@ -364,7 +364,7 @@ namespace Pelbetor.BackOffice.API
         backOfficeSocket.SendRequestAsync(new OutstandingFillsPacket(), new RequestCallbackHandler
         {
           OnSuccess = (response) => { } ,
-          OnFailtrue = (response) => { } ,
+          OnFailure = (response) => { } ,
         });
       }
       else if (message != null)  //Validily converted packet

@@ -330,7 +330,7 @@ namespace Pelbetor.BackOffice.API
           Log($"received a message of type {packet.GetType().Name}", LogLevel.INFO);
           handler.DoSuccess(result);
         },
-        OnFailtrue = handler.OnFailtrue,
+        OnFailure = handler.OnFailure,
         OnFinally = () =>
         {
           handler.DoFinally();

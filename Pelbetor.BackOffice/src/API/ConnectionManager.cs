@@ -131,7 +131,7 @@ namespace Pelbetor.BackOffice.API
     }
 
     /// <summary>
-    /// Calls exactly one of DoSuccess or DoFailtrue, then always DoFinally, even when the callback
+    /// Calls exactly one of DoSuccess or DoFailure, then always DoFinally, even when the callback
     /// throws. The exception is traced and rethrown.
     /// </summary>
     public void SendRequestAsync(IPacket packet, RequestCallbackHandler handler)
@@ -146,7 +146,7 @@ namespace Pelbetor.BackOffice.API
           }
           else
           {
-            handler.DoFailtrue(response);
+            handler.DoFailure(response);
           }
         }
         catch (Exception ex)

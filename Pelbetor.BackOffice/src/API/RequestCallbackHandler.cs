@@ -12,7 +12,7 @@ namespace Pelbetor.BackOffice.API
   public class RequestCallbackHandler : IRequestCallbackHandler
   {
     public RequestCallbackChainMethod OnSuccess { get; set; }
-    public RequestCallbackChainMethod OnFailtrue { get; set; }
+    public RequestCallbackChainMethod OnFailure { get; set; }
     public MethodInvoker OnFinally { get; set; }
 
     public void DoSuccess(IResponse response)
@@ -23,11 +23,11 @@ namespace Pelbetor.BackOffice.API
       }
     }
 
-    public void DoFailtrue(IResponse response)
+    public void DoFailure(IResponse response)
     {
-      if (OnFailtrue != null)
+      if (OnFailure != null)
       {
-        OnFailtrue(response);
+        OnFailure(response);
       }
     }
 
