@@ -8,7 +8,7 @@ using scg = global::System.Collections.Generic;
 namespace Pelbetor.BackOffice.API.Proto {
 
   /// <summary>Holder for reflection information generated from AccountBalance.proto</summary>
-  public static class AccountBalanceReflection {
+  public static partial class AccountBalanceReflection {
 
     #region Descriptor
     /// <summary>File descriptor for AccountBalance.proto</summary>
