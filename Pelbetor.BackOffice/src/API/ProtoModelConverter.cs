@@ -279,7 +279,7 @@ namespace Pelbetor.BackOffice.API
                 if (abp.TraderAccount != null) { ret.TraderAccount = abp.TraderAccount; }
                 // Nested permissions go through the UserPermissionPacket branch below, the one
                 // branch that returns UserPermission, hence the cast.
-                if (abp.UserPack != null) { ret.UserPack = (UserPermission)ToPb((IPacket)abp.UserPack); }
+                if (abp.UserPack != null) { ret.UserPack = (UserPermission)ToPb(abp.UserPack); }
 
                 if (abp.Equities != null)
                 {
@@ -1050,7 +1050,7 @@ namespace Pelbetor.BackOffice.API
             {
                 // Commodities and exchange rates share one request. The reply's blocks are told
                 // apart by Type in ToPb.
-                LoadReferenceDataPacket packet = new LoadReferenceDataPacket(-1, (List<CompressedReferenceData>)null);
+                LoadReferenceDataPacket packet = new LoadReferenceDataPacket(-1, null);
                 return packet;
             }
             else if (protoMessage is Contracts)
