@@ -1043,20 +1043,17 @@ namespace Pelbetor.BackOffice.API
             }
             else if (protoMessage is Accounts)
             {
-                ClientInitPacket packet = new ClientInitPacket();
-                return packet;
+                return new ClientInitPacket();
             }
             else if (protoMessage is Commodities || protoMessage is ExchangeRates)
             {
                 // Commodities and exchange rates share one request. The reply's blocks are told
                 // apart by Type in ToPb.
-                LoadReferenceDataPacket packet = new LoadReferenceDataPacket(-1, null);
-                return packet;
+                return new LoadReferenceDataPacket(-1, null);
             }
             else if (protoMessage is Contracts)
             {
-                AllContractsPacket packet = new AllContractsPacket();
-                return packet;
+                return new AllContractsPacket();
             }
             else if (protoMessage is HistoryFills)
             {
@@ -1102,8 +1099,7 @@ namespace Pelbetor.BackOffice.API
             }
             else if (protoMessage is OutstandingFills)
             {
-                OutstandingFillsPacket packet = new OutstandingFillsPacket();
-                return packet;
+                return new OutstandingFillsPacket();
             }
             else if (protoMessage is UserCommodities)
             {
