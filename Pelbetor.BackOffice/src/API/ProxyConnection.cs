@@ -52,7 +52,7 @@ namespace Pelbetor.BackOffice.API
                 _socket = null;
             }
             _socket = new SslSocket();
-            _socket.Connect(ip, port, "SelvariaServer", System.Security.Cryptography.X509Certificates.X509Certificate.CreateFromCertFile("SelvaRiaServerCert.cer"));
+            _socket.Connect(ip, port, Constants.CertName, System.Security.Cryptography.X509Certificates.X509Certificate.CreateFromCertFile(Constants.CertFileName));
 
             StateObject stateObject = new StateObject(this);
 
