@@ -260,15 +260,15 @@ namespace Pelbetor.BackOffice.API
         backOfficeSocket.Connect();  //BackOffice socket works here
 
         //Wait connection OK asynchronously
-        EventHandler<Pelbetor.BackOffice.Net.PacketEventArgs> onBackOfficeServerPortPacket = (_1, _2) =>
+        EventHandler<Pelbetor.BackOffice.Net.PacketEventArgs> onBackOfficeServerPortPacket = (_sender, _e) =>
         {
-          if (_2.Packet is OutstandingFillsPacket)
+          if (_e.Packet is OutstandingFillsPacket)
           {
-            Send(ProtoModelConverter.ToPb(_2.Packet).Wrap());
+            Send(ProtoModelConverter.ToPb(_e.Packet).Wrap());
           }
-          else if (_2.Packet is FillsPacket)
+          else if (_e.Packet is FillsPacket)
           {
-            Send(ProtoModelConverter.ToPb(_2.Packet).Wrap());
+            Send(ProtoModelConverter.ToPb(_e.Packet).Wrap());
           }
         };
 
