@@ -45,7 +45,7 @@ namespace Pelbetor.BackOffice.API
     }
     #endregion
     
-    #region Public number
+    #region Public Event
     public event EventHandler OnConnected;
     public event EventHandler<string> OnLoginFailure;
     public event EventHandler<string> OnConnectFailure;
